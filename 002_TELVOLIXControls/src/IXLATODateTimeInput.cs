@@ -1,0 +1,15 @@
+using System.Drawing;
+
+namespace TELVOLIX.Controls
+{
+    public class IXLATODateTimeInput : DevComponents.Editors.DateTimeAdv.DateTimeInput
+    {
+        public IXLATODateTimeInput()
+        {
+            this.Format = DevComponents.Editors.eDateTimePickerFormat.Short;
+            this.CustomFormat = "dd/MM/yyyy";
+            // Fixed 110 by 25 pixel size so every screen's date input shares one look.
+            this.Size = new Size(110, 25);
+        }
+    }
+}

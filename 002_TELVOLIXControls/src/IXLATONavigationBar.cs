@@ -1,0 +1,9 @@
+namespace TELVOLIX.Controls
+{
+    /// <summary>
+    /// Empty subclass of NavigationBar; all behaviour is inherited without changes.
+    /// </summary>
+    public class IXLATONavigationBar : DevComponents.DotNetBar.NavigationBar
+    {
+    }
+}

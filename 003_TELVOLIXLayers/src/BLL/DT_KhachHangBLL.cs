@@ -1,0 +1,41 @@
+using System.Linq;
+using TELVOLIX.Layers.Base;
+using TELVOLIX.Layers.DataAccessLayers;
+using TELVOLIX.Library;
+using TELVOLIX.LogAction;
+using TELVOLIX.ClientServer;
+using TELVOLIX.Common;
+
+using TELVOLIX.Layers.Common.StructsEnums;
+
+namespace TELVOLIX.Layers.BLL
+{
+    public class DT_KhachHangBLL : BaseBLL
+    {
+        public string GetNewMaKhachHang(int IDKhachHang)
+        {
+            // Pads to at least three digits, so 5 gives "KH005" and 1234 gives "KH1234".
+            return "KH" + IDKhachHang.ToString().PadLeft(3, '0');
+        }
+        public IQueryable<DT_KhachHang> GetData()
+        {
+            return this.Context.DT_KhachHang;
+        }
+        public void UpdateKhachHang(IQueryable<DT_KhachHang> data)
+        {
+            if (data != null)
+            {
+                foreach (DT_KhachHang item in data)
+                {
+                    // Only added or edited customers get a code, so unchanged rows keep theirs.
+                    if (item.EntityState != System.Data.EntityState.Unchanged)
+                    {
+                        item.MaKhachHang = GetNewMaKhachHang(item.IDKhachHang);
+                    }
+                }
+                // Skipped entirely when the data is null, leaving pending changes unsaved.
+                this.Context.SaveChanges();
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using TELVOLIX.Layers.DataAccessLayers.Helpers;
+using System.Data.Objects.DataClasses;
+using System.Data.Objects;
+
+namespace TELVOLIX.Layers.DataAccessLayers
+{
+    public partial class View_ThongKeDoanhThu : EntityObject
+    {
+        /// <summary>
+        /// Display-only name for the report; not an EDM property, so the data layer neither maps
+        /// nor tracks it.
+        /// </summary>
+        public string HoTenKHText {
+            get {
+                // Blank or whitespace-only names count as missing, not just null.
+                if (!string.IsNullOrWhiteSpace(HoTenKhachHang))
+                {
+                    return HoTenKhachHang;
+                }
+                return "Khách lẻ";
+            }
+        }
+    }
+
+   
+}

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Configuration;
 using System.Data.Entity.Core.EntityClient;
 using System.IO;
@@ -18,7 +17,7 @@ namespace QuanLyBanHang.Tests
 {
     /// <summary>
     /// Jobs 2, 5, 6 and the retail invoice print of job 15, through the forms' own handlers against the seeded database.
-    /// Message boxes the handlers show are closed by a timer, counted by caption.
+    /// Message boxes the handlers show are closed by a timer.
     /// </summary>
     public class SystemFormsTests
     {
@@ -34,32 +33,37 @@ namespace QuanLyBanHang.Tests
             throw new MissingFieldException(form.GetType().Name, field);
         }
 
-        /// <summary>Runs a form's Load handlers, then the given handler; returns the captions of the message boxes shown.</summary>
-        static List<string> Run(Form form, string handler = null)
+        /// <summary>Runs an action, closing the message boxes it shows.</summary>
+        static void Run(Action action)
         {
-            var captions = new List<string>();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
                     if (open.GetType().FullName.Contains("MessageBox"))
-                    {
-                        captions.Add(open.Text);
                         open.DialogResult = DialogResult.OK;
-                    }
             };
             timer.Start();
             try
             {
-                typeof(Form).GetMethod("OnLoad", Any).Invoke(form, new object[] { EventArgs.Empty });
-                if (handler != null)
-                    form.GetType().GetMethod(handler, Any).Invoke(form, new object[] { form, EventArgs.Empty });
+                action();
             }
             finally
             {
                 timer.Stop();
             }
-            return captions;
+        }
+
+        /// <summary>Raises the form's Load event, as showing it would.</summary>
+        static void Load(Form form)
+        {
+            Run(() => typeof(Form).GetMethod("OnLoad", Any).Invoke(form, new object[] { EventArgs.Empty }));
+        }
+
+        /// <summary>Calls one of the form's click handlers.</summary>
+        static void Click(Form form, string handler)
+        {
+            Run(() => form.GetType().GetMethod(handler, Any).Invoke(form, new object[] { form, EventArgs.Empty }));
         }
 
         static ACL_TaiKhoan TaiKhoan(string tenDangNhap)
@@ -87,7 +91,7 @@ namespace QuanLyBanHang.Tests
             var lines = Cache.Context.DT_ChiTietHoaDon.Where(s => s.IDHoaDon == hoaDon.IDHoaDon).ToList();
             using (var frm = new RF007 { IDHoaDon = hoaDon.IDHoaDon })
             {
-                Run(frm);
+                Load(frm);
                 var report = (ReportDocument)Get<CrystalReportViewer>(frm, "crystalReportViewer").ReportSource;
                 Assert.Equal(lines.Count, report.DataRows.Count);
                 foreach (object row in report.DataRows)
@@ -109,12 +113,12 @@ namespace QuanLyBanHang.Tests
             {
                 using (var frm = new frmInfoOfUser { User = user })
                 {
-                    Run(frm);
+                    Load(frm);
                     Assert.Equal("banhang", Get<Control>(frm, "txtTenDangNhap").Text);
                     Get<Control>(frm, "txtMatKhauCu").Text = "banhang123";
                     Get<Control>(frm, "txtMatKhauMoi").Text = "matkhaumoi";
                     Get<Control>(frm, "txtNhapLaiMatKhau").Text = "matkhaumoi";
-                    Run(frm, "btnCapNhat_Click");
+                    Click(frm, "btnCapNhat_Click");
                 }
                 Assert.True(UICommon.Decoding("matkhaumoi", StoredPassword("banhang")));
             }
@@ -131,11 +135,11 @@ namespace QuanLyBanHang.Tests
             string before = StoredPassword("admin");
             using (var frm = new frmInfoOfUser { User = user })
             {
-                Run(frm);
+                Load(frm);
                 Get<Control>(frm, "txtMatKhauCu").Text = "khongphai";
                 Get<Control>(frm, "txtMatKhauMoi").Text = "abc";
                 Get<Control>(frm, "txtNhapLaiMatKhau").Text = "abc";
-                Run(frm, "btnCapNhat_Click");
+                Click(frm, "btnCapNhat_Click");
             }
             Assert.Equal(before, StoredPassword("admin"));
         }
@@ -148,12 +152,12 @@ namespace QuanLyBanHang.Tests
             {
                 using (var frm = new frmResetPassword())
                 {
-                    Run(frm);
+                    Load(frm);
                     var cbo = Get<ComboBox>(frm, "cboTaiKhoan");
                     cbo.SelectedItem = cbo.Items.Cast<ACL_TaiKhoan>().First(s => s.TenDangNhap == "banhang");
                     Get<Control>(frm, "txtMatKhauMoi").Text = "datlai123";
                     Get<Control>(frm, "txtNhapLaiMatKhau").Text = "datlai123";
-                    Run(frm, "btnCapNhat_Click");
+                    Click(frm, "btnCapNhat_Click");
                 }
                 Assert.True(UICommon.Decoding("datlai123", StoredPassword("banhang")));
             }
@@ -172,12 +176,13 @@ namespace QuanLyBanHang.Tests
             {
                 using (var frm = new frmConfiguration())
                 {
-                    Run(frm);
+                    Load(frm);
                     Assert.Equal("quanlybanhang", Get<Control>(frm, "txtDatabase").Text);
                     Get<Control>(frm, "txtServer").Text = "localhost";
-                    Run(frm, "btnLuu_Click");
+                    Click(frm, "btnLuu_Click");
                 }
-                string saved = ConfigurationManager.ConnectionStrings["QuanLyBanHangEntities"].ConnectionString;
+                string saved = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None)
+                    .ConnectionStrings.ConnectionStrings["QuanLyBanHangEntities"].ConnectionString;
                 Assert.Contains("Host=localhost", new EntityConnectionStringBuilder(saved).ProviderConnectionString);
                 Assert.Contains("Host=localhost", ((EntityConnection)Cache.Context.Connection).StoreConnection.ConnectionString);
                 Assert.True(Cache.Context.ACL_TaiKhoan.Any());

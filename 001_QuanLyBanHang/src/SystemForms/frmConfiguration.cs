@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Npgsql;
 using TELVOLIX.Layers.Presentations.FormBase;
 using TELVOLIX.Layers.Common;
+using TELVOLIX.Layers.DataAccessLayers;
 
 namespace QuanLyBanHang.SystemForms
 {
@@ -61,8 +62,9 @@ namespace QuanLyBanHang.SystemForms
                 settings.ConnectionString = entityBuilder.ConnectionString;
                 config.Save(ConfigurationSaveMode.Modified);
                 ConfigurationManager.RefreshSection("connectionStrings");
-                // The shared context is built again so that it uses the new connection.
-                Cache.CreateNewContext();
+                // The shared context is built again on the string just saved (Mono's RefreshSection
+                // does not read connectionStrings again, so "name=..." would still give the old one).
+                Cache.Context = new QuanLyBanHangEntities(settings.ConnectionString);
                 UICommon.ShowMessegeInfo("MSG017");//Thành công
                 DialogResult = DialogResult.OK;
             }

@@ -1,7 +1,7 @@
 using System.Linq;
 using TELVOLIX.Layers.DataAccessLayers;
 using TELVOLIX.Layers.Base;
-using TELVOLIX.Layers.Common.StructsEnums;
+using static TELVOLIX.Layers.Common.StructsEnums;
 namespace TELVOLIX.Layers
 {
     #region ACLPhanQuyenNhomBLL

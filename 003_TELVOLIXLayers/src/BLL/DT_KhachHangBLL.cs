@@ -1,12 +1,8 @@
 using System.Linq;
 using TELVOLIX.Layers.Base;
 using TELVOLIX.Layers.DataAccessLayers;
-using TELVOLIX.Library;
-using TELVOLIX.LogAction;
-using TELVOLIX.ClientServer;
-using TELVOLIX.Common;
 
-using TELVOLIX.Layers.Common.StructsEnums;
+using static TELVOLIX.Layers.Common.StructsEnums;
 
 namespace TELVOLIX.Layers.BLL
 {
@@ -28,7 +24,7 @@ namespace TELVOLIX.Layers.BLL
                 foreach (DT_KhachHang item in data)
                 {
                     // Only added or edited customers get a code, so unchanged rows keep theirs.
-                    if (item.EntityState != System.Data.EntityState.Unchanged)
+                    if (item.EntityState != System.Data.Entity.EntityState.Unchanged)
                     {
                         item.MaKhachHang = GetNewMaKhachHang(item.IDKhachHang);
                     }

@@ -1,13 +1,8 @@
 using System.Linq;
-using System.Linq.Dynamic;
 using TELVOLIX.Layers.Base;
 using TELVOLIX.Layers.DataAccessLayers;
-using TELVOLIX.Library;
-using TELVOLIX.LogAction;
-using TELVOLIX.ClientServer;
-using TELVOLIX.Common;
 
-using TELVOLIX.Layers.Common.StructsEnums;
+using static TELVOLIX.Layers.Common.StructsEnums;
 
 namespace TELVOLIX.Layers.BLL
 {
@@ -25,7 +20,7 @@ namespace TELVOLIX.Layers.BLL
             {
                 foreach (DT_SanPham item in data)
                 {
-                    if (item.EntityState != System.Data.EntityState.Unchanged)
+                    if (item.EntityState != System.Data.Entity.EntityState.Unchanged)
                     {
                         item.MaSanPham = GetNewMaSanPham(item.IDSanPham);
                         // A null stock counts as zero before the newly received quantity is added,

@@ -1,7 +1,7 @@
 namespace TELVOLIX.Layers.DataAccessLayers
 {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Drawing;
     using System.Runtime.Serialization;
     using TELVOLIX.Layers.Common;
@@ -92,28 +92,28 @@ namespace TELVOLIX.Layers.DataAccessLayers
                 Image imgTracking = null;
                 switch (EntityState)
                 {
-                    case System.Data.EntityState.Added:
+                    case System.Data.Entity.EntityState.Added:
                         imgTracking = Resources.status_added;
                         imgTracking.Tag = StructsEnums.EnumEntityState.Added;
                         break;
 
-                    case System.Data.EntityState.Deleted:
+                    case System.Data.Entity.EntityState.Deleted:
                         imgTracking = Resources.status_deleted;
                         imgTracking.Tag = StructsEnums.EnumEntityState.Deleted;
                         break;
 
                     // Detached records use the same image and tag as Added.
-                    case System.Data.EntityState.Detached:
+                    case System.Data.Entity.EntityState.Detached:
                         imgTracking = Resources.status_added;
                         imgTracking.Tag = StructsEnums.EnumEntityState.Added;
                         break;
 
-                    case System.Data.EntityState.Unchanged:
+                    case System.Data.Entity.EntityState.Unchanged:
                         imgTracking = Resources.status_unchanged;
                         imgTracking.Tag = StructsEnums.EnumEntityState.Unchanged;
                         break;
 
-                    case System.Data.EntityState.Modified:
+                    case System.Data.Entity.EntityState.Modified:
                         imgTracking = Resources.status_modified;
                         imgTracking.Tag = StructsEnums.EnumEntityState.Modified;
                         break;

@@ -1,7 +1,7 @@
 namespace TELVOLIX.Layers.DataAccessLayers {
     using System;
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;
     using FluentValidation.Results;
@@ -10,7 +10,7 @@ namespace TELVOLIX.Layers.DataAccessLayers {
     /// <summary>
     /// There are no comments for QuanLyBanHangEntities in the schema.
     /// </summary>
-    public class QuanLyBanHangEntities : ObjectContext {
+    public partial class QuanLyBanHangEntities : ObjectContext {
 
         /// <summary>
         /// Initializes a new QuanLyBanHangEntities object using the connection string found in the 'QuanLyBanHangEntities' section of the application configuration file.
@@ -80,6 +80,8 @@ namespace TELVOLIX.Layers.DataAccessLayers {
         private ObjectSet<DT_HoaDon> _DT_HoaDon;
         private ObjectSet<View_DatHangNhaCungCap> _View_DatHangNhaCungCap;
         private ObjectSet<View_CongNoNhaCungCap> _View_CongNoNhaCungCap;
+        private ObjectSet<View_HoaDon_CTHD> _View_HoaDon_CTHD;
+        private ObjectSet<View_ThongKeDoanhThu> _View_ThongKeDoanhThu;
 
         #region ObjectSet Properties
     
@@ -485,6 +487,28 @@ namespace TELVOLIX.Layers.DataAccessLayers {
                 return _View_CongNoNhaCungCap;
             }
         }
+        /// <summary>
+        /// There are no comments for View_HoaDon_CTHD in the schema.
+        /// </summary>
+        public ObjectSet<View_HoaDon_CTHD> View_HoaDon_CTHD {
+            get {
+                if ((_View_HoaDon_CTHD == null)) {
+                    _View_HoaDon_CTHD = base.CreateObjectSet<View_HoaDon_CTHD>("View_HoaDon_CTHD");
+                }
+                return _View_HoaDon_CTHD;
+            }
+        }
+        /// <summary>
+        /// There are no comments for View_ThongKeDoanhThu in the schema.
+        /// </summary>
+        public ObjectSet<View_ThongKeDoanhThu> View_ThongKeDoanhThu {
+            get {
+                if ((_View_ThongKeDoanhThu == null)) {
+                    _View_ThongKeDoanhThu = base.CreateObjectSet<View_ThongKeDoanhThu>("View_ThongKeDoanhThu");
+                }
+                return _View_ThongKeDoanhThu;
+            }
+        }
 
         #endregion
 
@@ -743,6 +767,20 @@ namespace TELVOLIX.Layers.DataAccessLayers {
         public void AddToView_CongNoNhaCungCap(View_CongNoNhaCungCap view_CongNoNhaCungCap) {
             base.AddObject("View_CongNoNhaCungCap", view_CongNoNhaCungCap);
         }
+    
+        /// <summary>
+        /// Deprecated Method for adding a new object to the View_HoaDon_CTHD EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// </summary>
+        public void AddToView_HoaDon_CTHD(View_HoaDon_CTHD view_HoaDon_CTHD) {
+            base.AddObject("View_HoaDon_CTHD", view_HoaDon_CTHD);
+        }
+    
+        /// <summary>
+        /// Deprecated Method for adding a new object to the View_ThongKeDoanhThu EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// </summary>
+        public void AddToView_ThongKeDoanhThu(View_ThongKeDoanhThu view_ThongKeDoanhThu) {
+            base.AddObject("View_ThongKeDoanhThu", view_ThongKeDoanhThu);
+        }
 
         #endregion
 
@@ -773,7 +811,7 @@ namespace TELVOLIX.Layers.DataAccessLayers {
             ObjectStateManager state = ((QuanLyBanHangEntities)sender).ObjectStateManager;
             // Only Added and Modified entries are inspected, so deletions are never stamped or
             // validated.
-            IEnumerable<ObjectStateEntry> objectStateEntries = state.GetObjectStateEntries(System.Data.EntityState.Modified | System.Data.EntityState.Added);
+            IEnumerable<ObjectStateEntry> objectStateEntries = state.GetObjectStateEntries(System.Data.Entity.EntityState.Modified | System.Data.Entity.EntityState.Added);
 
             // Các sự kiện sẽ thực thi trước khi lưu hoặc sửa đổi vào CSDL
             // Nhập sai thì sẽ hiển thị thông báo
@@ -786,7 +824,7 @@ namespace TELVOLIX.Layers.DataAccessLayers {
                     // The creator and creation date are filled only for a new record that has
                     // neither value yet. A record that already carries either value keeps what it
                     // has, and modified records are never restamped.
-                    if (!customer.NgayTao.HasValue && !customer.NguoiTao.HasValue && customer.EntityState == System.Data.EntityState.Added)
+                    if (!customer.NgayTao.HasValue && !customer.NguoiTao.HasValue && customer.EntityState == System.Data.Entity.EntityState.Added)
                     {
                         // The user ID comes from whoever is logged in when SaveChanges runs, not
                         // from whoever created the object.
@@ -889,7 +927,7 @@ namespace TELVOLIX.Layers.DataAccessLayers {
                     TELVOLIX.Layers.DataAccessLayers.DT_NhaCungCap customer = (TELVOLIX.Layers.DataAccessLayers.DT_NhaCungCap)stateEntry.Entity;
                     // Same stamping rule as for customers: only Added records with both NgayTao
                     // and NguoiTao empty.
-                    if (!customer.NgayTao.HasValue && !customer.NguoiTao.HasValue && customer.EntityState == System.Data.EntityState.Added)
+                    if (!customer.NgayTao.HasValue && !customer.NguoiTao.HasValue && customer.EntityState == System.Data.Entity.EntityState.Added)
                     {
                         customer.NguoiTao = TELVOLIX.Layers.Common.UICommon.CurrentUserInfo.IDNhanVien;
                         customer.NgayTao = System.DateTime.Now;
@@ -907,7 +945,7 @@ namespace TELVOLIX.Layers.DataAccessLayers {
                     TELVOLIX.Layers.DataAccessLayers.DT_SanPham customer = (TELVOLIX.Layers.DataAccessLayers.DT_SanPham)stateEntry.Entity;
                     // Same stamping rule as for customers: only Added records with both NgayTao
                     // and NguoiTao empty.
-                    if (!customer.NgayTao.HasValue && !customer.NguoiTao.HasValue && customer.EntityState == System.Data.EntityState.Added)
+                    if (!customer.NgayTao.HasValue && !customer.NguoiTao.HasValue && customer.EntityState == System.Data.Entity.EntityState.Added)
                     {
                         customer.NguoiTao = TELVOLIX.Layers.Common.UICommon.CurrentUserInfo.IDNhanVien;
                         customer.NgayTao = System.DateTime.Now;

@@ -1,5 +1,5 @@
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 
 namespace TELVOLIX.Layers.DataAccessLayers
@@ -290,6 +290,30 @@ namespace TELVOLIX.Layers.DataAccessLayers
         private global::System.String _GhiChu;
         partial void OnGhiChuChanging(global::System.String value);
         partial void OnGhiChuChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String MaDonDatHang
+        {
+            get
+            {
+                return _MaDonDatHang;
+            }
+            set
+            {
+                OnMaDonDatHangChanging(value);
+                ReportPropertyChanging("MaDonDatHang");
+                _MaDonDatHang = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("MaDonDatHang");
+                OnMaDonDatHangChanged();
+            }
+        }
+        private global::System.String _MaDonDatHang;
+        partial void OnMaDonDatHangChanging(global::System.String value);
+        partial void OnMaDonDatHangChanged();
 
         #endregion
 

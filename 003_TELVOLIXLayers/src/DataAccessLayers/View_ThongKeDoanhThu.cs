@@ -1,6 +1,5 @@
-using TELVOLIX.Layers.DataAccessLayers.Helpers;
-using System.Data.Objects.DataClasses;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
+using System.Data.Entity.Core.Objects;
 
 namespace TELVOLIX.Layers.DataAccessLayers
 {

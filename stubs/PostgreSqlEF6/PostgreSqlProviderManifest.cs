@@ -12,7 +12,7 @@ namespace PostgreSqlEF6
     internal sealed class PostgreSqlProviderManifest : DbXmlEnabledProviderManifest
     {
         const string Xml = @"<?xml version=""1.0"" encoding=""utf-8""?>
-<ProviderManifest Namespace=""PostgreSql"" Provider=""Npgsql"" xmlns=""http://schemas.microsoft.com/ado/2006/04/edm/providermanifest"">
+<ProviderManifest Namespace=""PostgreSql"" xmlns=""http://schemas.microsoft.com/ado/2006/04/edm/providermanifest"">
   <Types>
     <Type Name=""int2"" PrimitiveTypeKind=""Int16"" />
     <Type Name=""int4"" PrimitiveTypeKind=""Int32"" />
@@ -27,7 +27,7 @@ namespace PostgreSqlEF6
     </Type>
     <Type Name=""text"" PrimitiveTypeKind=""String"">
       <FacetDescriptions>
-        <MaxLength DefaultValue=""1073741823"" Constant=""true"" />
+        <MaxLength Minimum=""1"" Maximum=""1073741823"" DefaultValue=""1073741823"" Constant=""false"" />
         <Unicode DefaultValue=""true"" Constant=""true"" />
         <FixedLength DefaultValue=""false"" Constant=""true"" />
       </FacetDescriptions>
@@ -39,7 +39,7 @@ namespace PostgreSqlEF6
     </Type>
     <Type Name=""bytea"" PrimitiveTypeKind=""Binary"">
       <FacetDescriptions>
-        <MaxLength DefaultValue=""1073741823"" Constant=""true"" />
+        <MaxLength Minimum=""1"" Maximum=""1073741823"" DefaultValue=""1073741823"" Constant=""false"" />
         <FixedLength DefaultValue=""false"" Constant=""true"" />
       </FacetDescriptions>
     </Type>

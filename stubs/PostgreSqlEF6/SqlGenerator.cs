@@ -202,9 +202,17 @@ namespace PostgreSqlEF6
             return "SELECT " + SelectAll(e.Input.VariableName, e.Input.VariableType) + " FROM " + From(e.Input) + " WHERE " + e.Predicate.Accept(this);
         }
 
+        // A projection over a sorted input repeats the ORDER BY outside (the sort keys name the same columns there).
         public override string Visit(DbProjectExpression e)
         {
-            return "SELECT " + SelectList(e.Projection) + " FROM " + From(e.Input);
+            var sql = "SELECT " + SelectList(e.Projection) + " FROM " + From(e.Input);
+            var input = e.Input.Expression is DbLimitExpression ? ((DbLimitExpression)e.Input.Expression).Argument : e.Input.Expression;
+            var sort = input as DbSortExpression;
+            if (sort == null) return sql;
+            _aliases[sort.Input.VariableName] = e.Input.VariableName;
+            sql += OrderBy(sort.SortOrder);
+            _aliases.Remove(sort.Input.VariableName);
+            return sql;
         }
 
         public override string Visit(DbSortExpression e)
@@ -415,6 +423,7 @@ namespace PostgreSqlEF6
                 case "Concat": return "(" + a[0] + " || " + a[1] + ")";
                 case "Substring": return "substr(" + a[0] + ", " + a[1] + ", " + a[2] + ")";
                 case "Replace": return "replace(" + a[0] + ", " + a[1] + ", " + a[2] + ")";
+                case "Reverse": return "reverse(" + a[0] + ")";
                 case "Year": case "Month": case "Day": case "Hour": case "Minute": case "Second":
                     return "CAST(floor(date_part('" + name.ToLowerInvariant() + "', " + a[0] + ")) AS int4)";
                 case "CurrentDateTime": return "LOCALTIMESTAMP";

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using TELVOLIX.Layers.Presentations.FormBase;
 using TELVOLIX.Controls;
 using TELVOLIX.Layers.Common;
-using TELVOLIX.Layers.BusinessRules.Common;
 
 namespace QuanLyBanHang
 {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 #endregion
 #region USING LAYER
 using TELVOLIX.Layers.Presentations.FormBase;
-using TELVOLIX.Layers.Common.Cache;
+using static TELVOLIX.Layers.Common.Cache;
 #endregion
 
 namespace QuanLyBanHang

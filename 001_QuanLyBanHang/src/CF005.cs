@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using TELVOLIX.Layers.Common.Cache;
+using static TELVOLIX.Layers.Common.Cache;
 using TELVOLIX.Layers.Presentations.FormBase;
 
 namespace QuanLyBanHang

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using TELVOLIX.Layers.Presentations.FormBase;
-using TELVOLIX.Layers.Common.Systems;
 using TELVOLIX.Layers.BLL;
 
 namespace QuanLyBanHang

@@ -3,8 +3,8 @@
 using System;
 using System.Windows.Forms;
 using TELVOLIX.Layers.Common;
-using TELVOLIX.Layers.Common.Cache;
-using TELVOLIX.Layers.Common.StructsEnums;
+using static TELVOLIX.Layers.Common.Cache;
+using static TELVOLIX.Layers.Common.StructsEnums;
 using TELVOLIX.Layers.Presentations.FormBase;
 
 #endregion

@@ -8,7 +8,7 @@ using TELVOLIX.Layers.DataAccessLayers;
 using System.Linq;
 using DevComponents.DotNetBar;
 using TELVOLIX.Layers.BLL;
-using TELVOLIX.Layers.Common.Cache;
+using static TELVOLIX.Layers.Common.Cache;
 using System.Windows.Forms;
 
 namespace QuanLyBanHang

@@ -4,12 +4,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using TELVOLIX.Layers.PdfExport;
 using TELVOLIX.Layers.Presentations.FormBase;
 using TELVOLIX.Layers.Common;
 using TELVOLIX.Layers.DataAccessLayers;
 using TELVOLIX.Layers.BLL;
-using TELVOLIX.Layers.Common.StructsEnums;
+using static TELVOLIX.Layers.Common.StructsEnums;
 
 namespace QuanLyBanHang
 {

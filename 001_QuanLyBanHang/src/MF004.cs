@@ -1,7 +1,7 @@
 using TELVOLIX.Controls;
 using TELVOLIX.Layers.BLL;
 using TELVOLIX.Layers.Common;
-using TELVOLIX.Layers.Common.StructsEnums;
+using static TELVOLIX.Layers.Common.StructsEnums;
 using TELVOLIX.Layers.DataAccessLayers;
 using TELVOLIX.Layers.Presentations.FormBase;
 using System;

@@ -3,19 +3,16 @@
 using TELVOLIX.Layers.BLL;
 using TELVOLIX.Layers.Common;
 using TELVOLIX.Layers.DataAccessLayers;
-using TELVOLIX.Layers.MessageManagers;
 using TELVOLIX.Layers.ReportTemplates;
-using TELVOLIX.Layers.ReportTemplates.File;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using QuanLyBanHang.Class;
-using TELVOLIX.Layers.DataAccessLayers.Repository;
 
 #endregion
 

@@ -1,5 +1,4 @@
 using System;
-using TELVOLIX.Layers.Untils;
 using System.Windows.Forms;
 using TELVOLIX.Layers.DataAccessLayers;
 

@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 using TELVOLIX.Layers.Common;
-using TELVOLIX.Layers.Business.Business_Controls;
 using TELVOLIX.Controls;
 using TELVOLIX.Layers.Presentations.FormBase;
-using TELVOLIX.Layers.Common.DataAccess;
 
 namespace QuanLyBanHang
 {

@@ -16,8 +16,9 @@ namespace TELVOLIX.Layers.Presentations.FormBase
             InitializeComponent();
         }
 
-        protected virtual void UpdateData()
+        protected virtual int UpdateData()
         {
+            return 0;
         }
 
         protected virtual void LoadData()
@@ -50,14 +51,14 @@ namespace TELVOLIX.Layers.Presentations.FormBase
             if (_bindingSource.DataSource == null)
                 return;
 
-            System.Data.Objects.DataClasses.EntityObject entityObject = null;
+            System.Data.Entity.Core.Objects.DataClasses.EntityObject entityObject = null;
             // Walk from the end so RemoveAt does not shift the rows still to be checked.
             for (int i = _bindingSource.Count - 1; i >= 0; i--)
             {
                 // Every bound item must derive from EntityObject, or this cast throws.
-                entityObject = (System.Data.Objects.DataClasses.EntityObject)_bindingSource[i];
+                entityObject = (System.Data.Entity.Core.Objects.DataClasses.EntityObject)_bindingSource[i];
                 if (entityObject != null)
-                    if (entityObject.EntityState == System.Data.EntityState.Added || entityObject.EntityState == System.Data.EntityState.Detached)
+                    if (entityObject.EntityState == System.Data.Entity.EntityState.Added || entityObject.EntityState == System.Data.Entity.EntityState.Detached)
                     {
                         _bindingSource.RemoveAt(i);
                     }

@@ -200,7 +200,7 @@ namespace TELVOLIX.Layers.Presentations.FormBase
         {
             base.LoadData();
         }
-        protected override void UpdateData()
+        protected override int UpdateData()
         {
             try
             {
@@ -209,13 +209,14 @@ namespace TELVOLIX.Layers.Presentations.FormBase
                 _bindingSource.EndEdit();
                 // SaveChanges writes every change tracked by the shared context, including changes
                 // made outside this form.
-                TELVOLIX.Layers.Common.Cache.Context.SaveChanges();
+                int rows = TELVOLIX.Layers.Common.Cache.Context.SaveChanges();
                 _hasChanged = false;
                 tsbCancel.Enabled = false;
                 pnlChiTiet.Enabled = false;
                 tsbLuu.Enabled = false;
                 // The base update runs only after the save succeeded.
                 base.UpdateData();
+                return rows;
             }
             catch 
             {
@@ -223,6 +224,7 @@ namespace TELVOLIX.Layers.Presentations.FormBase
                 tsbCancel.Enabled = true ;
                 pnlChiTiet.Enabled = true;
                 tsbLuu.Enabled = true;
+                return -1;
             }
         }
         /// <summary>
@@ -391,7 +393,7 @@ namespace TELVOLIX.Layers.Presentations.FormBase
                 UICommon.ShowMessegeInfo("MSG006");
             }
         }
-        public void PermissionForUser()
+        public bool PermissionForUser()
         {
             try
             {
@@ -400,7 +402,7 @@ namespace TELVOLIX.Layers.Presentations.FormBase
                     _groupUserID = UICommon.CurrentUserInfo.IDNhomNguoiDung != null ? UICommon.CurrentUserInfo.IDNhomNguoiDung : null;
                 // With no group, nothing is looked up and the buttons stay as they are.
                 if (!_groupUserID.HasValue)
-                    return;
+                    return false;
                 using (QuanLyBanHangEntities _context = new QuanLyBanHangEntities())
                 {
                     ACL_PhanQuyenNhomNguoiDung _obj = _context.ACL_PhanQuyenNhomNguoiDung.Where(s => s.MaModule == this.ModuleNameString && s.IDNhomNguoiDung == _groupUserID).FirstOrDefault();
@@ -410,11 +412,14 @@ namespace TELVOLIX.Layers.Presentations.FormBase
                         tsbXoa.Enabled = _obj.Xoa == true;
                         tsbSua.Enabled = _obj.Sua == true;
                     }
+                    // The form may be opened only when the group has a row for it that allows viewing.
+                    return _obj != null && _obj.Xem == true;
                 }
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Lỗi phân quyền");
+                return false;
             }
         }
         #endregion

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
@@ -137,20 +138,22 @@ namespace TELVOLIX.Layers.Common
         public static void ShowPopup(Form frm, EnumDanhMuc danhMuc, IXLATOCombobox cbo, DataGridViewComboBoxColumn col)
         {
             frm.ShowDialog();
+            // A fresh list each time: the binding context keeps one list per data source object, so the same set
+            // given again would show the old rows.
             object source = null;
             switch (danhMuc)
             {
                 case EnumDanhMuc.TinhThanh:
-                    source = Cache.Context.DM_TinhThanh;
+                    source = Cache.Context.DM_TinhThanh.ToList();
                     break;
                 case EnumDanhMuc.NhaCungCap:
-                    source = Cache.Context.DT_NhaCungCap;
+                    source = Cache.Context.DT_NhaCungCap.ToList();
                     break;
                 case EnumDanhMuc.LoaiSanPham:
-                    source = Cache.Context.DM_LoaiSanPham;
+                    source = Cache.Context.DM_LoaiSanPham.ToList();
                     break;
                 case EnumDanhMuc.KM_ChuongTrinhKhuyenMai:
-                    source = Cache.Context.KM_ChuongTrinhKhuyenMai;
+                    source = Cache.Context.KM_ChuongTrinhKhuyenMai.ToList();
                     break;
             }
 

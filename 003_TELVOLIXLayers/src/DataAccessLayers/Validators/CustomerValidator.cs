@@ -26,7 +26,7 @@ namespace TELVOLIX.Layers.DataAccessLayers.Validators
         {
             // The second Must only adds its message when the number is present but not parseable,
             // so an empty value reports only the first message.
-            RuleFor(s => s.SoDienThoai).Must(s => !string.IsNullOrEmpty(s)).WithMessage("Xin Nhập Điện Thoại!").
+            RuleFor(s => s.SoDienThoai).Cascade(CascadeMode.Stop).Must(s => !string.IsNullOrEmpty(s)).WithMessage("Xin Nhập Điện Thoại!").
                 Must(s => isNumber(s)).WithMessage("Điện Thoại Phải Là Số!");
         }
     }

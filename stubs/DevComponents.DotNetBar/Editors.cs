@@ -23,10 +23,11 @@ namespace DevComponents.Editors
         /// <summary>Lets a "Value" binding carry null: Format shows it as empty, Parse gives null back while empty.</summary>
         internal static void Hook(Control c, Func<object, bool> setEmpty, Func<bool> isEmpty)
         {
+            var hooked = new System.Collections.Generic.HashSet<Binding>();
             c.DataBindings.CollectionChanged += (s, e) =>
             {
                 var b = e.Element as Binding;
-                if (e.Action != CollectionChangeAction.Add || b == null || b.PropertyName != "Value") return;
+                if (e.Action != CollectionChangeAction.Add || b == null || b.PropertyName != "Value" || !hooked.Add(b)) return;
                 b.Format += (o, a) => { if (setEmpty(a.Value)) a.Value = a.DesiredType == typeof(DateTime) ? (object)DateTime.Today : Convert.ChangeType(0, a.DesiredType); };
                 b.Parse += (o, a) => { if (isEmpty()) a.Value = null; };
             };
@@ -43,7 +44,7 @@ namespace DevComponents.Editors
         protected NumericInputBase(double min, double max)
         {
             _min = min; _max = max; ApplyRange();
-            NullBinding.Hook(this, v => _empty = v == null || v == DBNull.Value, () => _empty);
+            NullBinding.Hook(this, v => { _empty = v == null || v == DBNull.Value; UpdateEditText(); return _empty; }, () => _empty);
         }
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public InputButtonSettings ButtonFreeText { get; } = new InputButtonSettings();
@@ -143,11 +144,13 @@ namespace DevComponents.Editors.DateTimeAdv
         public new eDateTimePickerFormat Format { get { return _format; } set { _format = value; ApplyFormat(); } }
         public new string CustomFormat { get { return _customFormat; } set { _customFormat = value; ApplyFormat(); } }
         public bool IsEmpty { get { return _empty; } }
-        private bool SetEmpty(bool empty) { _empty = empty; ApplyFormat(); return empty; }
+        private bool SetEmpty(bool empty) { if (empty != _empty) { _empty = empty; ApplyFormat(); } return empty; }
         private void ApplyFormat()
         {
-            base.CustomFormat = _empty ? " " : _customFormat;
-            base.Format = _empty ? DateTimePickerFormat.Custom : (DateTimePickerFormat)_format;
+            string custom = _empty ? " " : _customFormat;
+            var format = _empty ? DateTimePickerFormat.Custom : (DateTimePickerFormat)_format;
+            if (base.CustomFormat != custom) base.CustomFormat = custom;
+            if (base.Format != format) base.Format = format;
         }
         protected override void OnValueChanged(EventArgs e) { if (Focused && _empty) SetEmpty(false); base.OnValueChanged(e); }
         void ISupportInitialize.BeginInit() { }

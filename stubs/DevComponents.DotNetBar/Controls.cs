@@ -90,8 +90,8 @@ namespace DevComponents.DotNetBar
         }
     }
 
-    /// <summary>Panel with a title bar (TitleText, TitleHeight); children lay out below it. A click on the
-    /// title bar collapses / expands the panel when ExpandButtonVisible.</summary>
+    /// <summary>Panel with a title bar (TitleText, TitleHeight); children lay out below it. When
+    /// ExpandButtonVisible, the arrow at the right of the title collapses / expands the panel.</summary>
     public class ExpandablePanel : PanelEx
     {
         private string _titleText = "";
@@ -111,10 +111,10 @@ namespace DevComponents.DotNetBar
                 _expanded = value;
                 if (!value) _expandedHeight = Height;
                 Height = value ? _expandedHeight : _titleHeight;
-                foreach (Control c in Controls) c.Visible = value;
             }
         }
         private Rectangle TitleRect { get { return new Rectangle(0, 0, ClientSize.Width, _titleHeight); } }
+        private Rectangle ExpandButtonRect { get { return new Rectangle(ClientSize.Width - 24, 0, 24, _titleHeight); } }
         public override Rectangle DisplayRectangle { get { var r = base.DisplayRectangle; r.Y += _titleHeight; r.Height = Math.Max(0, r.Height - _titleHeight); return r; } }
         internal override Rectangle BodyTextArea { get { return DisplayRectangle; } }
         protected override void OnPaint(PaintEventArgs e)
@@ -129,12 +129,12 @@ namespace DevComponents.DotNetBar
                     TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix
                     | (TitleStyle.Alignment == StringAlignment.Center ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left));
             if (ExpandButtonVisible)
-                TextRenderer.DrawText(e.Graphics, _expanded ? "▲" : "▼", Font, new Rectangle(t.Right - 22, 0, 20, t.Height), SystemColors.ControlText, TextFormatFlags.VerticalCenter);
+                TextRenderer.DrawText(e.Graphics, _expanded ? "▲" : "▼", Font, ExpandButtonRect, SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.HorizontalCenter);
         }
         protected override void OnMouseClick(MouseEventArgs e)
         {
             base.OnMouseClick(e);
-            if (ExpandButtonVisible && TitleRect.Contains(e.Location)) Expanded = !Expanded;
+            if (ExpandButtonVisible && ExpandButtonRect.Contains(e.Location)) Expanded = !Expanded;
         }
     }
 

@@ -108,8 +108,9 @@ namespace DevComponents.DotNetBar
         public ElementStyle StyleMouseOver { get; } = new ElementStyle();
     }
 
-    /// <summary>Group of ribbon commands: each ButtonItem becomes a flat image-above-text button raising the
-    /// item's Click, each LabelItem a gap as wide as its text; Text is the caption under the buttons.</summary>
+    /// <summary>Group of ribbon commands: each ButtonItem becomes a flat button raising the item's Click (its
+    /// image; its text too when ButtonStyle is ImageAndText or it has no image, as in DotNetBar), each LabelItem
+    /// a gap as wide as its text; Text is the caption under the buttons.</summary>
     public class RibbonBar : Control
     {
         private bool _dirty = true;
@@ -139,8 +140,9 @@ namespace DevComponents.DotNetBar
                 foreach (var c in Controls.Cast<Control>().ToList()) c.Dispose();
                 foreach (var item in Items.OfType<ButtonItem>())
                 {
-                    var b = new Button { Text = item.Text, Image = item.ScaledImage, TextImageRelation = TextImageRelation.ImageAboveText, FlatStyle = FlatStyle.Flat, Tag = item, UseMnemonic = false };
-                    b.FlatAppearance.BorderSize = 0;
+                    bool showText = item.ButtonStyle == eButtonStyle.ImageAndText || item.Image == null;
+                    var b = new Button { Text = showText ? item.Text : "", AccessibleName = item.Text, Image = item.ScaledImage, TextImageRelation = TextImageRelation.ImageAboveText, FlatStyle = FlatStyle.Flat, UseMnemonic = false };
+                    b.FlatAppearance.BorderColor = SystemColors.ControlLight;
                     b.Click += (s, e) => item.RaiseClick();
                     Controls.Add(b);
                 }
@@ -151,10 +153,10 @@ namespace DevComponents.DotNetBar
             int n = 0;
             foreach (var item in Items)
             {
-                int textWidth = TextRenderer.MeasureText(item.Text ?? "", Font).Width;
-                if (!(item is ButtonItem)) { x += textWidth; continue; }
+                if (!(item is ButtonItem)) { x += TextRenderer.MeasureText(item.Text ?? "", Font).Width; continue; }
                 if (n >= buttons.Count) break;
                 var b = buttons[n++];
+                int textWidth = TextRenderer.MeasureText(b.Text, Font).Width;
                 int imageWidth = (b as Button)?.Image?.Width ?? 0;
                 b.Bounds = new Rectangle(x, Padding.Top, Math.Max(imageWidth, textWidth) + 8, h);
                 x += b.Width;
@@ -166,7 +168,7 @@ namespace DevComponents.DotNetBar
         {
             base.OnPaint(e);
             var caption = new Rectangle(0, ClientSize.Height - CaptionHeight, ClientSize.Width, CaptionHeight);
-            TextRenderer.DrawText(e.Graphics, Text, Font, caption, SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            TextRenderer.DrawText(e.Graphics, Text, Font, caption, SystemColors.ControlText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
             e.Graphics.DrawLine(SystemPens.ControlDark, ClientSize.Width - 1, 4, ClientSize.Width - 1, ClientSize.Height - 4);
         }
     }

@@ -204,6 +204,12 @@ namespace TELVOLIX.Layers.Presentations.FormBase
         {
             try
             {
+                // Mono pushes a bound value only when its control validates, and its BindingSource
+                // never hands a row added by AddNew to the list (ICancelAddNew.EndNew): both here.
+                this.ValidateChildren(ValidationConstraints.None);
+                ICancelAddNew cancelAddNew = _bindingSource.List as ICancelAddNew;
+                if (cancelAddNew != null && _bindingSource.Position >= 0)
+                    cancelAddNew.EndNew(_bindingSource.Position);
                 // EndEdit pushes any pending edit of the current row into its object before
                 // saving. Without it, the last typed value is not written.
                 _bindingSource.EndEdit();
@@ -244,9 +250,11 @@ namespace TELVOLIX.Layers.Presentations.FormBase
             // This commits the row being edited before the current position moves to the new row,
             // so its values are kept.
             _bindingSource.EndEdit();
-            _bindingSource.AddNew();
+            object item = _bindingSource.AddNew();
             // Passing true makes bound controls read the list again, including the new empty row.
             _bindingSource.ResetBindings(true);
+            // Mono's BindingSource stays on the old row after AddNew; the new row is the one edited.
+            _bindingSource.Position = _bindingSource.IndexOf(item);
             _hasChanged = true;
             tsbCancel.Enabled = true;
             pnlChiTiet.Enabled = true;

@@ -152,6 +152,14 @@ namespace QuanLyBanHang
             NhanVienControl("txtMaNhanSu").Focus();
         }
 
+        protected override int UpdateData()
+        {
+            // The employee panel is a container of its own, so its inputs are validated (which
+            // writes their values to the row) here before the base save.
+            mdNhanVien.ValidateChildren(ValidationConstraints.None);
+            return base.UpdateData();
+        }
+
         protected override void Search()
         {
             string tuKhoa = tscbxTimKiem.Text;

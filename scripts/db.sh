@@ -14,7 +14,7 @@ fi
 psql_admin() { su postgres -c "psql -v ON_ERROR_STOP=1 -qAt $*"; }
 psql_admin "-c \"SELECT 1 FROM pg_roles WHERE rolname='qlbh'\"" | grep -q 1 \
   || psql_admin "-c \"CREATE ROLE qlbh LOGIN SUPERUSER PASSWORD 'qlbh'\""
-if [ "${1:-}" = reset ]; then psql_admin "-c \"DROP DATABASE IF EXISTS $DB\""; fi
+if [ "${1:-}" = reset ]; then psql_admin "-c \"DROP DATABASE IF EXISTS $DB WITH (FORCE)\""; fi
 if ! psql_admin "-c \"SELECT 1 FROM pg_database WHERE datname='$DB'\"" | grep -q 1; then
   psql_admin "-c \"CREATE DATABASE $DB OWNER qlbh\""
   if [ -f "$SCHEMA" ]; then

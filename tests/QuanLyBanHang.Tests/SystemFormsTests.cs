@@ -21,51 +21,6 @@ namespace QuanLyBanHang.Tests
     /// </summary>
     public class SystemFormsTests
     {
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-        static T Get<T>(object form, string field)
-        {
-            for (Type t = form.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(field, Any | BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(form);
-            }
-            throw new MissingFieldException(form.GetType().Name, field);
-        }
-
-        /// <summary>Runs an action, closing the message boxes it shows.</summary>
-        static void Run(Action action)
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
-                    if (open.GetType().FullName.Contains("MessageBox"))
-                        open.DialogResult = DialogResult.OK;
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Stop();
-            }
-        }
-
-        /// <summary>Raises the form's Load event, as showing it would.</summary>
-        static void Load(Form form)
-        {
-            Run(() => typeof(Form).GetMethod("OnLoad", Any).Invoke(form, new object[] { EventArgs.Empty }));
-        }
-
-        /// <summary>Calls one of the form's click handlers.</summary>
-        static void Click(Form form, string handler)
-        {
-            Run(() => form.GetType().GetMethod(handler, Any).Invoke(form, new object[] { form, EventArgs.Empty }));
-        }
-
         static ACL_TaiKhoan TaiKhoan(string tenDangNhap)
         {
             return Cache.Context.ACL_TaiKhoan.First(s => s.TenDangNhap == tenDangNhap);
@@ -91,8 +46,8 @@ namespace QuanLyBanHang.Tests
             var lines = Cache.Context.DT_ChiTietHoaDon.Where(s => s.IDHoaDon == hoaDon.IDHoaDon).ToList();
             using (var frm = new RF007 { IDHoaDon = hoaDon.IDHoaDon })
             {
-                Load(frm);
-                var report = (ReportDocument)Get<CrystalReportViewer>(frm, "crystalReportViewer").ReportSource;
+                Drive.Closing(() => Drive.Call(frm, "OnLoad"), DialogResult.OK);
+                var report = (ReportDocument)Drive.Get<CrystalReportViewer>(frm, "crystalReportViewer").ReportSource;
                 Assert.Equal(lines.Count, report.DataRows.Count);
                 foreach (object row in report.DataRows)
                 {
@@ -113,12 +68,12 @@ namespace QuanLyBanHang.Tests
             {
                 using (var frm = new frmInfoOfUser { User = user })
                 {
-                    Load(frm);
-                    Assert.Equal("banhang", Get<Control>(frm, "txtTenDangNhap").Text);
-                    Get<Control>(frm, "txtMatKhauCu").Text = "banhang123";
-                    Get<Control>(frm, "txtMatKhauMoi").Text = "matkhaumoi";
-                    Get<Control>(frm, "txtNhapLaiMatKhau").Text = "matkhaumoi";
-                    Click(frm, "btnCapNhat_Click");
+                    Drive.Closing(() => Drive.Call(frm, "OnLoad"), DialogResult.OK);
+                    Assert.Equal("banhang", Drive.Get<Control>(frm, "txtTenDangNhap").Text);
+                    Drive.Get<Control>(frm, "txtMatKhauCu").Text = "banhang123";
+                    Drive.Get<Control>(frm, "txtMatKhauMoi").Text = "matkhaumoi";
+                    Drive.Get<Control>(frm, "txtNhapLaiMatKhau").Text = "matkhaumoi";
+                    Drive.Closing(() => Drive.Call(frm, "btnCapNhat_Click"), DialogResult.OK);
                 }
                 Assert.True(UICommon.Decoding("matkhaumoi", StoredPassword("banhang")));
             }
@@ -135,11 +90,11 @@ namespace QuanLyBanHang.Tests
             string before = StoredPassword("admin");
             using (var frm = new frmInfoOfUser { User = user })
             {
-                Load(frm);
-                Get<Control>(frm, "txtMatKhauCu").Text = "khongphai";
-                Get<Control>(frm, "txtMatKhauMoi").Text = "abc";
-                Get<Control>(frm, "txtNhapLaiMatKhau").Text = "abc";
-                Click(frm, "btnCapNhat_Click");
+                Drive.Closing(() => Drive.Call(frm, "OnLoad"), DialogResult.OK);
+                Drive.Get<Control>(frm, "txtMatKhauCu").Text = "khongphai";
+                Drive.Get<Control>(frm, "txtMatKhauMoi").Text = "abc";
+                Drive.Get<Control>(frm, "txtNhapLaiMatKhau").Text = "abc";
+                Drive.Closing(() => Drive.Call(frm, "btnCapNhat_Click"), DialogResult.OK);
             }
             Assert.Equal(before, StoredPassword("admin"));
         }
@@ -152,12 +107,12 @@ namespace QuanLyBanHang.Tests
             {
                 using (var frm = new frmResetPassword())
                 {
-                    Load(frm);
-                    var cbo = Get<ComboBox>(frm, "cboTaiKhoan");
+                    Drive.Closing(() => Drive.Call(frm, "OnLoad"), DialogResult.OK);
+                    var cbo = Drive.Get<ComboBox>(frm, "cboTaiKhoan");
                     cbo.SelectedItem = cbo.Items.Cast<ACL_TaiKhoan>().First(s => s.TenDangNhap == "banhang");
-                    Get<Control>(frm, "txtMatKhauMoi").Text = "datlai123";
-                    Get<Control>(frm, "txtNhapLaiMatKhau").Text = "datlai123";
-                    Click(frm, "btnCapNhat_Click");
+                    Drive.Get<Control>(frm, "txtMatKhauMoi").Text = "datlai123";
+                    Drive.Get<Control>(frm, "txtNhapLaiMatKhau").Text = "datlai123";
+                    Drive.Closing(() => Drive.Call(frm, "btnCapNhat_Click"), DialogResult.OK);
                 }
                 Assert.True(UICommon.Decoding("datlai123", StoredPassword("banhang")));
             }
@@ -176,10 +131,10 @@ namespace QuanLyBanHang.Tests
             {
                 using (var frm = new frmConfiguration())
                 {
-                    Load(frm);
-                    Assert.Equal("quanlybanhang", Get<Control>(frm, "txtDatabase").Text);
-                    Get<Control>(frm, "txtServer").Text = "localhost";
-                    Click(frm, "btnLuu_Click");
+                    Drive.Closing(() => Drive.Call(frm, "OnLoad"), DialogResult.OK);
+                    Assert.Equal("quanlybanhang", Drive.Get<Control>(frm, "txtDatabase").Text);
+                    Drive.Get<Control>(frm, "txtServer").Text = "localhost";
+                    Drive.Closing(() => Drive.Call(frm, "btnLuu_Click"), DialogResult.OK);
                 }
                 string saved = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None)
                     .ConnectionStrings.ConnectionStrings["QuanLyBanHangEntities"].ConnectionString;

@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using TELVOLIX.Layers.Common;
+
+namespace QuanLyBanHang.Tests
+{
+    /// <summary>
+    /// Drives forms as a user would: reads their controls, calls their own handlers, closes the modal dialogs they open.
+    /// </summary>
+    static class Drive
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        public static T Get<T>(object owner, string field)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(field, Any | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, field);
+        }
+
+        /// <summary>Calls a method of the owner: a handler gets (owner, EventArgs.Empty), an On* method EventArgs.Empty.</summary>
+        public static object Call(object owner, string method)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(method, Any | BindingFlags.DeclaredOnly);
+                if (m == null) continue;
+                int n = m.GetParameters().Length;
+                return m.Invoke(owner, n == 0 ? null : n == 1 ? new object[] { EventArgs.Empty } : new object[] { owner, EventArgs.Empty });
+            }
+            throw new MissingMethodException(owner.GetType().Name, method);
+        }
+
+        /// <summary>Runs the action; returns the type names of the modal dialogs (message boxes, reports) it opened, which a timer answers.</summary>
+        public static List<string> Closing(Action action, DialogResult answer = DialogResult.Cancel)
+        {
+            var closed = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                    if (open.Modal)
+                    {
+                        closed.Add(open.GetType().Name);
+                        open.DialogResult = answer;
+                    }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+            }
+            return closed;
+        }
+
+        /// <summary>Shows the form (for "Show": its Load runs, its controls get handles, as in the program) and runs the named methods in turn.</summary>
+        public static List<string> Run(Form form, params string[] methods)
+        {
+            return Closing(() =>
+            {
+                foreach (string method in methods)
+                {
+                    if (method == "Show")
+                        form.Show();
+                    else
+                        Call(form, method);
+                }
+            });
+        }
+
+        public static void SignIn(string tenDangNhap)
+        {
+            UICommon.CurrentUserInfo = Cache.Context.ACL_TaiKhoan.First(s => s.TenDangNhap == tenDangNhap);
+        }
+    }
+}

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Npgsql;
 using TELVOLIX.Layers.Presentations.FormBase;
 using TELVOLIX.Layers.Common;
+using TELVOLIX.Layers.DataAccessLayers;
 
 namespace QuanLyBanHang
 {
@@ -69,7 +70,7 @@ namespace QuanLyBanHang
             // --clean drops each object before it is created again from the file.
             string loi = RunTool("pg_restore", "--clean --if-exists " + Quote(txtFilePhucHoi.Text.Trim()));
             // The shared context may hold rows of the data replaced.
-            Cache.CreateNewContext();
+            Cache.Context = new QuanLyBanHangEntities(SavedConnectionString());
             if (loi == null)
                 UICommon.ShowMessgeString("Phục hồi dữ liệu thành công", "Thông báo");
             else
@@ -84,7 +85,7 @@ namespace QuanLyBanHang
         {
             try
             {
-                string entityConnection = ConfigurationManager.ConnectionStrings["QuanLyBanHangEntities"].ConnectionString;
+                string entityConnection = SavedConnectionString();
                 NpgsqlConnectionStringBuilder builder = new NpgsqlConnectionStringBuilder(
                     new EntityConnectionStringBuilder(entityConnection).ProviderConnectionString);
                 ProcessStartInfo info = new ProcessStartInfo(tool,
@@ -110,6 +111,16 @@ namespace QuanLyBanHang
             {
                 Cursor = Cursors.Default;
             }
+        }
+
+        /// <summary>
+        /// The connection string as saved in the config file (by frmConfiguration too): Mono's
+        /// ConfigurationManager keeps the connection strings it read at start.
+        /// </summary>
+        private static string SavedConnectionString()
+        {
+            return ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None)
+                .ConnectionStrings.ConnectionStrings["QuanLyBanHangEntities"].ConnectionString;
         }
 
         private static string Quote(string value)

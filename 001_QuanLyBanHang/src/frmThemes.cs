@@ -25,7 +25,9 @@ namespace QuanLyBanHang
         {
             cboGiaoDien.DataSource = Enum.GetValues(typeof(eStyle));
             eStyle style;
-            string saved = ConfigurationManager.AppSettings[StyleKey];
+            // Read from the file: Mono's ConfigurationManager keeps the appSettings it read at start.
+            KeyValueConfigurationElement setting = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings[StyleKey];
+            string saved = setting != null ? setting.Value : null;
             cboGiaoDien.SelectedItem = (saved != null && Enum.TryParse(saved, out style)) ? style : styleManager1.ManagerStyle;
         }
 

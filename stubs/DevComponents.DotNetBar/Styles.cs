@@ -15,7 +15,8 @@ namespace DevComponents.DotNetBar
     public enum eShortcut { None = 0, F2 = (int)Keys.F2, AltDown = (int)(Keys.Alt | Keys.Down) }
     public enum eStyleBorderType { None, Solid }
     public enum eStyleTextAlignment { Near, Center, Far }
-    public enum eStyle { Windows7Blue }
+    // The styles a StyleManager offers (frmThemes lists them all).
+    public enum eStyle { Windows7Blue, Office2007Blue, Office2007Silver, Office2007Black, Office2010Blue, Office2010Silver, Office2010Black, VisualStudio2010Blue, Metro }
     public enum eBorderSide { None, Bottom }
     public enum eButtonStyle { Default, ImageAndText }
 

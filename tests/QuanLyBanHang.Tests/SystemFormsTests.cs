@@ -7,6 +7,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
+using DevComponents.DotNetBar;
+using Npgsql;
 using QuanLyBanHang.SystemForms;
 using TELVOLIX.Layers.Common;
 using TELVOLIX.Layers.DataAccessLayers;
@@ -16,7 +18,7 @@ using Xunit;
 namespace QuanLyBanHang.Tests
 {
     /// <summary>
-    /// Jobs 2, 5, 6 and the retail invoice print of job 15, through the forms' own handlers against the seeded database.
+    /// Jobs 2, 5-8, 19, 22 and the retail invoice print of job 15, through the forms' own handlers against the seeded database.
     /// Message boxes the handlers show are closed by a timer.
     /// </summary>
     public class SystemFormsTests
@@ -147,6 +149,96 @@ namespace QuanLyBanHang.Tests
                 File.WriteAllText(file, original);
                 ConfigurationManager.RefreshSection("connectionStrings");
                 Cache.CreateNewContext();
+            }
+        }
+    
+
+        static object Sql(string database, string sql)
+        {
+            string entity = ConfigurationManager.ConnectionStrings["QuanLyBanHangEntities"].ConnectionString;
+            var builder = new NpgsqlConnectionStringBuilder(new EntityConnectionStringBuilder(entity).ProviderConnectionString) { Database = database, Pooling = false };
+            using (var connection = new NpgsqlConnection(builder.ConnectionString))
+            using (var command = new NpgsqlCommand(sql, connection))
+            {
+                connection.Open();
+                return command.ExecuteScalar();
+            }
+        }
+
+        [Fact]
+        public void RestoreBringsBackARowChangedAfterTheBackup()
+        {
+            // A scratch database of its own, named in the config file the way frmConfiguration saves it.
+            const string scratch = "qlbh_saoluu_test";
+            Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            string original = File.ReadAllText(config.FilePath);
+            string file = Path.Combine(Path.GetTempPath(), scratch + ".backup");
+            QuanLyBanHangEntities context = Cache.Context;
+            Sql("postgres", "DROP DATABASE IF EXISTS " + scratch + " WITH (FORCE)");
+            Sql("postgres", "CREATE DATABASE " + scratch);
+            try
+            {
+                var settings = config.ConnectionStrings.ConnectionStrings["QuanLyBanHangEntities"];
+                settings.ConnectionString = settings.ConnectionString.Replace("Database=quanlybanhang", "Database=" + scratch);
+                config.Save(ConfigurationSaveMode.Modified);
+                Sql(scratch, "CREATE TABLE t (x text); INSERT INTO t VALUES ('truoc')");
+                using (var frm = new frmBackup())
+                {
+                    Drive.Get<Control>(frm, "txtFileSaoLuu").Text = file;
+                    Drive.Get<Control>(frm, "txtFilePhucHoi").Text = file;
+                    Drive.Closing(() => Drive.Call(frm, "btnSaoLuu_Click"), DialogResult.Yes);
+                    Sql(scratch, "UPDATE t SET x = 'sau'");
+                    Drive.Closing(() => Drive.Call(frm, "btnPhucHoi_Click"), DialogResult.Yes);
+                }
+                Assert.Equal("truoc", Sql(scratch, "SELECT x FROM t"));
+                Assert.Contains(scratch, Cache.Context.Connection.ConnectionString);
+            }
+            finally
+            {
+                File.WriteAllText(config.FilePath, original);
+                Cache.Context = context;
+                Sql("postgres", "DROP DATABASE IF EXISTS " + scratch + " WITH (FORCE)");
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void ChosenStyleIsKeptForTheNextOpeningOfTheSettings()
+        {
+            string file = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).FilePath;
+            string original = File.ReadAllText(file);
+            try
+            {
+                using (var frm = new frmThemes())
+                {
+                    Drive.Call(frm, "OnLoad");
+                    Drive.Get<ComboBox>(frm, "cboGiaoDien").SelectedItem = eStyle.Office2010Silver;
+                    Drive.Closing(() => Drive.Call(frm, "btnLuu_Click"), DialogResult.OK);
+                }
+                using (var frm = new frmThemes())
+                {
+                    Drive.Call(frm, "OnLoad");
+                    Assert.Equal(eStyle.Office2010Silver, Drive.Get<ComboBox>(frm, "cboGiaoDien").SelectedItem);
+                }
+            }
+            finally
+            {
+                File.WriteAllText(file, original);
+            }
+        }
+
+        [Fact]
+        public void InfoTabOpensTheAboutScreensAndMissingProgramsGiveTheirMessage()
+        {
+            Drive.SignIn("admin");
+            using (var menu = new frmMainMenu())
+            {
+                Drive.Call(menu, "btnThongTinChuongTrinh_Click");
+                Drive.Call(menu, "btnThongTinTacGia_Click");
+                Assert.Equal(new[] { "frmAboutApp", "frmAboutUs" }, menu.MdiChildren.Select(f => f.GetType().Name).OrderBy(n => n));
+                // Here there is no user guide, remote-support program or calculator: each handler shows its message.
+                foreach (string handler in new[] { "btnTroGiup_Click", "btnTroGiupSub_Click", "btnHoTroTuXa_Click", "btnMayTinh_Click" })
+                    Assert.Single(Drive.Closing(() => Drive.Call(menu, handler), DialogResult.OK));
             }
         }
     }

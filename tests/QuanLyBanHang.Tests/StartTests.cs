@@ -1,5 +1,4 @@
-using System;
-using System.Reflection;
+using System.Linq;
 using System.Windows.Forms;
 using QuanLyBanHang.SystemForms;
 using TELVOLIX.Layers.Common;
@@ -9,41 +8,49 @@ namespace QuanLyBanHang.Tests
 {
     /// <summary>
     /// Job 1 (log in) through frmLogin's own login handler against the seeded database.
-    /// The wrong-password and unknown-user paths end in a modal MessageBox and are not driven here.
     /// </summary>
     public class StartTests
     {
-        static void Login(string user, string password)
+        static frmLogin Login(string user, string password, out int dialogs)
         {
-            using (var frm = new frmLogin())
-            {
-                Field(frm, "txtUserName").Text = user;
-                Field(frm, "txtPassword").Text = password;
-                typeof(frmLogin).GetMethod("btnLogin_Click_1", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(frm, new object[] { frm, EventArgs.Empty });
-            }
-        }
-
-        static Control Field(frmLogin frm, string name)
-        {
-            return (Control)typeof(frmLogin).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(frm);
+            UICommon.CurrentUserInfo = null;
+            var frm = new frmLogin();
+            Drive.Get<Control>(frm, "txtUserName").Text = user;
+            Drive.Get<Control>(frm, "txtPassword").Text = password;
+            dialogs = Drive.Closing(() => Drive.Call(frm, "btnLogin_Click_1")).Count;
+            return frm;
         }
 
         [Fact]
         public void SeededAdminSignsIn()
         {
-            UICommon.CurrentUserInfo = null;
-            Login("admin", "admin123");
+            int dialogs;
+            Login("admin", "admin123", out dialogs).Dispose();
+            Assert.Equal(0, dialogs);
             Assert.Equal("admin", UICommon.CurrentUserInfo.TenDangNhap);
             Assert.Equal(1, UICommon.CurrentUserInfo.IDNhomNguoiDung);
             Assert.NotNull(UICommon.CurrentUserInfo.DangNhapCuoi);
         }
 
         [Fact]
-        public void EmptyUserNameSignsNoOneIn()
+        public void WrongPasswordShowsMessageAndHint()
         {
-            UICommon.CurrentUserInfo = null;
-            Login("   ", "admin123");
+            int dialogs;
+            using (frmLogin frm = Login("admin", "sai", out dialogs))
+            {
+                string hint = Cache.Context.ACL_TaiKhoan.First(s => s.TenDangNhap == "admin").GoiYMatKhau;
+                Assert.Equal(1, dialogs);
+                Assert.Null(UICommon.CurrentUserInfo);
+                Assert.Equal("Gợi ý mật khẩu: " + hint, Drive.Get<Control>(frm, "lblReminder").Text);
+            }
+        }
+
+        [Fact]
+        public void EmptyUserNameDoesNothing()
+        {
+            int dialogs;
+            Login("   ", "admin123", out dialogs).Dispose();
+            Assert.Equal(0, dialogs);
             Assert.Null(UICommon.CurrentUserInfo);
         }
     }

@@ -150,6 +150,9 @@ namespace QuanLyBanHang
 		{
 			try
 			{
+				// CheckedChanging comes before the box (and so its bound row) changes: the row takes the new value here.
+				var row = (TELVOLIX.Layers.DataAccessLayers.ACL_PhanQuyenNhomNguoiDung)_bindingSource.Current;
+				if (sender == chbxThem) row.Them = e.NewChecked; else if (sender == chbxXoa) row.Xoa = e.NewChecked; else row.Sua = e.NewChecked;
 				TELVOLIX.Layers.Common.Cache.Context.SaveChanges();
 			}
 			catch (System.Exception ex)

@@ -40,6 +40,29 @@ namespace TELVOLIX.Controls
 			base.AllowUserToDeleteRows = false;
 		}
 
+		/// <summary>
+		/// Mono's combo cell shows its raw value (an id); a bound combo column shows the DisplayMember of the item whose
+		/// ValueMember equals it, as on .NET. The list comes from the binding context, which queries the source once.
+		/// </summary>
+		protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+		{
+			DataGridViewComboBoxColumn column = e.ColumnIndex >= 0 ? base.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn : null;
+			if (column != null && column.DataSource != null && e.Value != null && base.BindingContext != null && !string.IsNullOrEmpty(column.ValueMember))
+			{
+				foreach (object item in ((CurrencyManager)base.BindingContext[column.DataSource]).List)
+				{
+					PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(item);
+					if (object.Equals(properties[column.ValueMember].GetValue(item), e.Value))
+					{
+						e.Value = properties[column.DisplayMember].GetValue(item);
+						e.FormattingApplied = true;
+						break;
+					}
+				}
+			}
+			base.OnCellFormatting(e);
+		}
+
 		public AutoScaleMode AutoScaleMode
 		{
 			get

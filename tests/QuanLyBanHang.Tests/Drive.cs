@@ -37,15 +37,19 @@ namespace QuanLyBanHang.Tests
             throw new MissingMethodException(owner.GetType().Name, method);
         }
 
-        /// <summary>Runs the action; returns the type names of the modal dialogs (message boxes, reports) it opened, which a timer answers.</summary>
-        public static List<string> Closing(Action action, DialogResult answer = DialogResult.Cancel)
+        /// <summary>Runs the action; returns the type names of the modal dialogs (message boxes, reports) it opened, which a timer answers.
+        /// With a handler, each dialog is first handed to it once (to fill it and press its button), and answered on a later tick.</summary>
+        public static List<string> Closing(Action action, DialogResult answer = DialogResult.Cancel, Action<Form> handle = null)
         {
             var closed = new List<string>();
+            var handled = new HashSet<Form>();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
-                    if (open.Modal)
+                    if (open.Modal && handle != null && handled.Add(open))
+                        open.BeginInvoke(handle, open);    // outside the tick, so dialogs it opens are answered too
+                    else if (open.Modal)
                     {
                         closed.Add(open.GetType().Name);
                         open.DialogResult = answer;

@@ -24,7 +24,8 @@ namespace TELVOLIX.Layers.BLL
                 foreach (DT_KhachHang item in data)
                 {
                     // Only added or edited customers get a code, so unchanged rows keep theirs.
-                    if (item.EntityState != System.Data.Entity.EntityState.Unchanged)
+                    // The screens save first to get the new id, which leaves a new (or imported) row unchanged with no code of its own.
+                    if (item.EntityState != System.Data.Entity.EntityState.Unchanged || item.MaKhachHang != GetNewMaKhachHang(item.IDKhachHang))
                     {
                         item.MaKhachHang = GetNewMaKhachHang(item.IDKhachHang);
                     }

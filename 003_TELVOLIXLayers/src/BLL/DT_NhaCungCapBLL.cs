@@ -16,7 +16,8 @@ namespace TELVOLIX.Layers.BLL
             {
                 foreach (DT_NhaCungCap item in data)
                 {
-                    if (item.EntityState != System.Data.Entity.EntityState.Unchanged)
+                    // The screens save first to get the new id, which leaves a new (or imported) row unchanged with no code of its own.
+                    if (item.EntityState != System.Data.Entity.EntityState.Unchanged || item.MaNhaCungCap != GetNewMaNhaCungCap(item.IDNhaCungCap))
                     {
                         item.MaNhaCungCap = GetNewMaNhaCungCap(item.IDNhaCungCap);
                     }

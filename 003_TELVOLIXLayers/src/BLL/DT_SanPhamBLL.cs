@@ -20,7 +20,8 @@ namespace TELVOLIX.Layers.BLL
             {
                 foreach (DT_SanPham item in data)
                 {
-                    if (item.EntityState != System.Data.Entity.EntityState.Unchanged)
+                    // The screens save first to get the new id, which leaves a new (or imported) row unchanged with no code of its own.
+                    if (item.EntityState != System.Data.Entity.EntityState.Unchanged || item.MaSanPham != GetNewMaSanPham(item.IDSanPham))
                     {
                         item.MaSanPham = GetNewMaSanPham(item.IDSanPham);
                         // A null stock counts as zero before the newly received quantity is added,

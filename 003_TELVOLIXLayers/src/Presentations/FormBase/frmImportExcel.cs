@@ -10,7 +10,7 @@ namespace TELVOLIX.Layers.Presentations.FormBase
 {
     /// <summary>
     /// Import dialog: the user picks an .xlsx file; GetData then reads its first sheet, whose first row names the
-    /// properties of the rows below it.
+    /// properties of the rows below it, or the grid's columns by their header text (as frmExportExcel writes them).
     /// </summary>
     public class frmImportExcel : frmBase
     {
@@ -18,11 +18,13 @@ namespace TELVOLIX.Layers.Presentations.FormBase
         /// True when the user chose a file and confirmed the import.
         /// </summary>
         public bool _data = false;
+        private readonly DataGridView _dgv;
         private System.ComponentModel.IContainer components = null;
 
-        public frmImportExcel()
+        public frmImportExcel(DataGridView dgv)
         {
             InitializeComponent();
+            _dgv = dgv;
         }
 
         /// <summary>
@@ -40,11 +42,20 @@ namespace TELVOLIX.Layers.Presentations.FormBase
                 int lastRow = sheet.Dimension.End.Row, lastColumn = sheet.Dimension.End.Column;
                 PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(typeof(T));
                 PropertyDescriptor[] columns = new PropertyDescriptor[lastColumn + 1];
+                DataGridViewComboBoxColumn[] combos = new DataGridViewComboBoxColumn[lastColumn + 1];
                 for (int c = 1; c <= lastColumn; c++)
                 {
                     object header = sheet.Cells[1, c].Value;
-                    if (header != null)
-                        columns[c] = properties.Find(header.ToString().Trim(), true);
+                    if (header == null)
+                        continue;
+                    string name = header.ToString().Trim();
+                    foreach (DataGridViewColumn column in _dgv.Columns)
+                        if (column.HeaderText == name && !string.IsNullOrEmpty(column.DataPropertyName))
+                        {
+                            name = column.DataPropertyName;
+                            combos[c] = column as DataGridViewComboBoxColumn;
+                        }
+                    columns[c] = properties.Find(name, true);
                 }
                 for (int r = 2; r <= lastRow; r++)
                 {
@@ -57,6 +68,17 @@ namespace TELVOLIX.Layers.Presentations.FormBase
                         Type type = Nullable.GetUnderlyingType(columns[c].PropertyType) ?? columns[c].PropertyType;
                         if (type == typeof(DateTime) && value is double)
                             value = DateTime.FromOADate((double)value);
+                        // A combo column was written as the text shown; its item gives the value back.
+                        if (combos[c] != null && combos[c].DataSource != null)
+                        {
+                            object text = value;
+                            value = null;
+                            foreach (object entry in ((CurrencyManager)_dgv.BindingContext[combos[c].DataSource]).List)
+                                if (object.Equals(Convert.ToString(TypeDescriptor.GetProperties(entry)[combos[c].DisplayMember].GetValue(entry)), text.ToString()))
+                                    value = TypeDescriptor.GetProperties(entry)[combos[c].ValueMember].GetValue(entry);
+                            if (value == null)
+                                continue;
+                        }
                         columns[c].SetValue(item, Convert.ChangeType(value, type));
                     }
                     list.Add(item);

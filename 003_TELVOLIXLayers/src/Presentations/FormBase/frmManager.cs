@@ -206,7 +206,9 @@ namespace TELVOLIX.Layers.Presentations.FormBase
             {
                 // Mono pushes a bound value only when its control validates, and its BindingSource
                 // never hands a row added by AddNew to the list (ICancelAddNew.EndNew): both here.
-                this.ValidateChildren(ValidationConstraints.None);
+                // Only enabled inputs: the screens' second save (after their BLL set the codes) must not write
+                // the old values of the disabled detail panel back.
+                this.ValidateChildren(ValidationConstraints.Enabled);
                 ICancelAddNew cancelAddNew = _bindingSource.List as ICancelAddNew;
                 if (cancelAddNew != null && _bindingSource.Position >= 0)
                     cancelAddNew.EndNew(_bindingSource.Position);
@@ -327,7 +329,7 @@ namespace TELVOLIX.Layers.Presentations.FormBase
         {
             try
             {
-                frmImportExcel _frmImportExcel = new frmImportExcel();
+                frmImportExcel _frmImportExcel = new frmImportExcel(dgv);
                 _frmImportExcel.ShowDialog();
                 // This flag is read after the modal dialog closes. When it is false, nothing is
                 // added.
@@ -550,6 +552,8 @@ namespace TELVOLIX.Layers.Presentations.FormBase
         {
             try
             {
+                // Mono's grid keeps the old position into the shorter list found and throws: start at the first row.
+                _bindingSource.MoveFirst();
                 Search();
             }
             catch (Exception ex)

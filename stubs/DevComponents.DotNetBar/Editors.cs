@@ -29,7 +29,8 @@ namespace DevComponents.Editors
                 var b = e.Element as Binding;
                 if (e.Action != CollectionChangeAction.Add || b == null || b.PropertyName != "Value" || !hooked.Add(b)) return;
                 b.Format += (o, a) => { if (setEmpty(a.Value)) a.Value = a.DesiredType == typeof(DateTime) ? (object)DateTime.Today : Convert.ChangeType(0, a.DesiredType); };
-                b.Parse += (o, a) => { if (isEmpty()) a.Value = null; };
+                // Mono's Binding doesn't convert the control's double to the source's decimal itself.
+                b.Parse += (o, a) => { if (isEmpty()) a.Value = null; else if (a.Value is IConvertible) a.Value = Convert.ChangeType(a.Value, Nullable.GetUnderlyingType(a.DesiredType) ?? a.DesiredType); };
             };
         }
     }

@@ -31,6 +31,26 @@ namespace QuanLyBanHang.Tests
             };
         }
 
+        /// <summary>Clicks a cell of a picker's grid: the row becomes current, then the form's own CellClick handler runs.</summary>
+        static void Pick(Form picker, string grid, string handler, int column, int row)
+        {
+            var dgv = Drive.Get<DataGridView>(picker, grid);
+            dgv.CurrentCell = dgv.Rows[row].Cells[0];
+            picker.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(picker, new object[] { dgv, new DataGridViewCellEventArgs(column, row) });
+        }
+
+        static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        static int RowOf(Form picker, string grid, Func<object, bool> match)
+        {
+            var dgv = Drive.Get<DataGridView>(picker, grid);
+            return dgv.Rows.Cast<DataGridViewRow>().First(r => match(r.DataBoundItem)).Index;
+        }
+
         [Fact]
         public void CustomerIsAddedWithItsCodeFoundExportedAndImportedBackAsANewCustomer()
         {
@@ -72,6 +92,150 @@ namespace QuanLyBanHang.Tests
                 Assert.All(saved, s => Assert.Equal("KH" + s.IDKhachHang.ToString("000"), s.MaKhachHang));
                 Assert.All(saved, s => Assert.Equal(2, s.IDTinhThanh));
                 Assert.All(saved, s => Assert.Equal("0913000111", s.SoDienThoai));
+            }
+        }
+
+        [Fact]
+        public void SupplierIsAddedWithItsCodeAndDeleted()
+        {
+            Drive.SignIn("admin");
+            string ten = "NCC thử " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            int id;
+            using (var frm = new MF002())
+            {
+                Drive.Run(frm, "Show", "tsbThem_Click");
+                Drive.Get<IXLATOTextBox>(frm, "txtTenNCC").Text = ten;
+                Drive.Get<IXLATOTextBox>(frm, "txtNguoiDaiDien").Text = "Trần Minh";
+                Drive.Get<IXLATOTextBox>(frm, "txtChucVu").Text = "Giám đốc";
+                Drive.Get<IXLATOTextBox>(frm, "txtSoDienThoai").Text = "0281234567";
+                Drive.Get<IXLATOTextBox>(frm, "txtEmail").Text = "ncc@example.com";
+                Drive.Get<IXLATOCombobox>(frm, "cboTinhThanh").SelectedValue = 1;
+                Assert.Empty(Drive.Run(frm, "tsbLuu_Click"));
+                using (var context = new QuanLyBanHangEntities())
+                {
+                    DT_NhaCungCap saved = context.DT_NhaCungCap.Single(s => s.TenNhaCungCap == ten);
+                    id = saved.IDNhaCungCap;
+                    Assert.Equal("NCC" + id.ToString("000"), saved.MaNhaCungCap);
+                    Assert.Equal(1, saved.IDTinhThanh);
+                }
+
+                Assert.Equal(ten, ((DT_NhaCungCap)Drive.Get<BindingSource>(frm, "_bindingSource").Current).TenNhaCungCap);
+                Drive.Closing(() => Drive.Call(frm, "tsbXoa_Click"), DialogResult.Yes);
+            }
+            using (var context = new QuanLyBanHangEntities())
+                Assert.False(context.DT_NhaCungCap.Any(s => s.IDNhaCungCap == id));
+        }
+
+        [Fact]
+        public void ProductIsAddedWithStockImageAndBarcodeThenRetiredThroughItsStatusAndPrinted()
+        {
+            Drive.SignIn("admin");
+            string ten = "Sản phẩm thử " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string anh = Path.Combine(Path.GetTempPath(), ten.Replace(' ', '_') + ".png");
+            using (var bitmap = new System.Drawing.Bitmap(40, 30))
+                bitmap.Save(anh, System.Drawing.Imaging.ImageFormat.Png);
+            using (var frm = new MF004())
+            {
+                Drive.Run(frm, "Show", "tsbThem_Click");
+                Drive.Get<IXLATOTextBox>(frm, "txtTenSanPham").Text = ten;
+                Drive.Get<IXLATOCombobox>(frm, "cboLoaiSanPham").SelectedValue = 2;
+                Drive.Get<IXLATOCombobox>(frm, "cboNhaCungCap").SelectedValue = 1;
+                Drive.Get<IXLATOCombobox>(frm, "cboDonViTinh").SelectedValue = 2;
+                Drive.Get<IXLATOIntergerInput>(frm, "txtSoLuong").Value = 12;
+                Drive.Get<IXLATODoubleInput>(frm, "txtGiaNhap").Value = 70000;
+                Drive.Get<IXLATODoubleInput>(frm, "txtGiaLe").Value = 99000;
+                Drive.Get<IXLATODoubleInput>(frm, "txtGiaSi").Value = 90000;
+                // The picture opens the file dialog; the user types the file's path and presses Open.
+                Drive.Closing(() => Drive.Call(frm, "picHinhAnh_Click"), DialogResult.OK, f =>
+                {
+                    All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = anh;
+                    All(f).OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                });
+                Assert.Empty(Drive.Run(frm, "tsbLuu_Click"));
+
+                DT_SanPham sp;
+                using (var context = new QuanLyBanHangEntities())
+                    sp = context.DT_SanPham.Single(s => s.TenSanPham == ten);
+                Assert.Equal("0100" + sp.IDSanPham.ToString("000"), sp.MaSanPham);
+                Assert.Equal(12, sp.SoLuongTonKho);
+                Assert.Equal(70000m, sp.GiaNhap);
+                Assert.NotNull(sp.HinhAnh);
+
+                var bs = Drive.Get<BindingSource>(frm, "_bindingSource");
+                bs.MoveFirst();
+                bs.Position = bs.IndexOf(bs.Cast<DT_SanPham>().First(s => s.IDSanPham == sp.IDSanPham));
+                Assert.Equal(sp.MaSanPham, Drive.Get<DSBarCode.IXLATOBarCodeCtrl>(frm, "ixlatoBarCodeCtrl1").BarCode);
+
+                List<string> opened = Drive.Closing(() => Drive.Call(frm, "_btnCapNhatTrangThai_Click"), DialogResult.OK, f =>
+                {
+                    if (!(f is PF001)) return;
+                    Drive.Get<IXLATOCombobox>(f, "cboTrangThai").SelectedValue = 4;
+                    Drive.Get<IXLATOTextBox>(f, "txtGhiChu").Text = "Ngừng nhập";
+                    Drive.Call(f, "btnCapNhat_Click");
+                });
+                Assert.Single(opened, s => s.Contains("MessageBox"));
+
+                opened = Drive.Closing(() => Drive.Call(frm, "_btnInMaVach_Click"), DialogResult.Cancel, f =>
+                {
+                    if (f is PF002)
+                        Drive.Call(f, "btnIn_Click");
+                });
+                Assert.DoesNotContain(opened, s => s.Contains("MessageBox"));
+                Assert.Contains("DialogForm", opened);    // the print dialog (no printer here), reached without error
+            }
+            using (var context = new QuanLyBanHangEntities())
+            {
+                DT_SanPham saved = context.DT_SanPham.Single(s => s.TenSanPham == ten);
+                Assert.Equal(4, saved.IDTrangThaiSanPham);
+                Assert.EndsWith("Ngừng nhập", saved.GhiChu);
+            }
+        }
+
+        [Fact]
+        public void EmployeePickersFillItsFieldsAndItsStatusIsChanged()
+        {
+            Drive.SignIn("admin");
+            string ma = "NVP" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (var context = new QuanLyBanHangEntities())
+            {
+                context.DT_NhanVien.AddObject(new DT_NhanVien
+                {
+                    MaNhanVien = ma, HoVaTenDem = "Ngô Văn", TenNhanVien = "Nam", SoCMND = "001190000888", SoDienThoai = "0901234568",
+                    DiaChi = "3 Hai Bà Trưng, Hà Nội", Email = "nam@example.com", IDPhongBan = 2, IDChucVu = 3, IDLoaiNhanVien = 2,
+                    IDTinhThanh = 1, IDTonGiao = 1, IDDanToc = 1, IDTrangThaiNhanVien = 1
+                });
+                context.SaveChanges();
+            }
+            using (var frm = new MF003())
+            {
+                Drive.Run(frm, "Show");
+                var bs = Drive.Get<BindingSource>(frm, "_bindingSource");
+                bs.Position = bs.IndexOf(bs.Cast<DT_NhanVien>().First(s => s.MaNhanVien == ma));
+                Drive.Run(frm, "tsbSua_Click");
+                Drive.Closing(() => Drive.Call(frm, "btnDanToc_Click"), DialogResult.Cancel,
+                    f => Pick(f, "dgvDanToc", "dgvDanToc_CellClick", 2, RowOf(f, "dgvDanToc", o => ((DM_DanToc)o).IDDanToc == 4)));
+                Drive.Closing(() => Drive.Call(frm, "btnTonGiao_Click"), DialogResult.Cancel,
+                    f => Pick(f, "dgvTonGiao", "dgvTonGiao_CellClick", 2, RowOf(f, "dgvTonGiao", o => ((DM_TonGiao)o).IDTonGiao == 2)));
+                Drive.Closing(() => Drive.Call(frm, "btnPhongBan_Click"), DialogResult.Cancel,
+                    f => Pick(f, "dgvPhongBan", "dgvPhongBan_CellClick", 4, RowOf(f, "dgvPhongBan", o => ((DM_PhongBan)o).IDPhongBan == 3)));
+                Assert.Equal(4, Drive.Get<IXLATOCombobox>(frm, "cboDanToc").SelectedValue);
+                Assert.Equal(3, Drive.Get<IXLATOCombobox>(frm, "cboPhongBan").SelectedValue);
+                Assert.Empty(Drive.Run(frm, "tsbLuu_Click"));
+
+                Drive.Closing(() => Drive.Call(frm, "_btnCapNhatTrangThai_Click"), DialogResult.OK, f =>
+                {
+                    if (!(f is PF003)) return;
+                    Drive.Get<IXLATOCombobox>(f, "cboTrangThai").SelectedValue = 2;
+                    Drive.Get<IXLATOTextBox>(f, "txtGhiChu").Text = "Nghỉ phép";
+                    Drive.Call(f, "btnCapNhat_Click");
+                });
+                Assert.Equal("Tạm nghỉ", frm.Controls.Find("lblTrangThai", true)[0].Text);
+            }
+            using (var context = new QuanLyBanHangEntities())
+            {
+                DT_NhanVien nv = context.DT_NhanVien.Single(s => s.MaNhanVien == ma);
+                Assert.Equal(new int?[] { 4, 2, 3, 2 }, new[] { nv.IDDanToc, nv.IDTonGiao, nv.IDPhongBan, nv.IDTrangThaiNhanVien });
+                Assert.Equal("Nghỉ phép", nv.GhiChu);
             }
         }
     }

@@ -1,3 +1,5 @@
+using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -41,24 +43,26 @@ namespace TELVOLIX.Controls
 		}
 
 		/// <summary>
-		/// Mono's combo cell shows its raw value (an id); a bound combo column shows the DisplayMember of the item whose
-		/// ValueMember equals it, as on .NET. The list comes from the binding context, which queries the source once.
+		/// Mono's combo cells paint their raw value; a combo column with a list shows the matching item's
+		/// DisplayMember, as on .NET. Each list is read once per data source object.
 		/// </summary>
+		private readonly Dictionary<object, IList> _lists = new Dictionary<object, IList>();
+
 		protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
 		{
-			DataGridViewComboBoxColumn column = e.ColumnIndex >= 0 ? base.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn : null;
-			if (column != null && column.DataSource != null && e.Value != null && base.BindingContext != null && !string.IsNullOrEmpty(column.ValueMember))
+			DataGridViewComboBoxColumn column = e.ColumnIndex >= 0 ? this.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn : null;
+			if (column != null && column.DataSource != null && e.Value != null && column.ValueMember != "" && column.DisplayMember != "")
 			{
-				foreach (object item in ((CurrencyManager)base.BindingContext[column.DataSource]).List)
-				{
-					PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(item);
-					if (object.Equals(properties[column.ValueMember].GetValue(item), e.Value))
+				IList list;
+				if (!_lists.TryGetValue(column.DataSource, out list))
+					_lists[column.DataSource] = list = new ArrayList(ListBindingHelper.GetList(column.DataSource) as IList ?? new object[0]);
+				foreach (object item in list)
+					if (object.Equals(TypeDescriptor.GetProperties(item)[column.ValueMember].GetValue(item), e.Value))
 					{
-						e.Value = properties[column.DisplayMember].GetValue(item);
+						e.Value = TypeDescriptor.GetProperties(item)[column.DisplayMember].GetValue(item);
 						e.FormattingApplied = true;
 						break;
 					}
-				}
 			}
 			base.OnCellFormatting(e);
 		}

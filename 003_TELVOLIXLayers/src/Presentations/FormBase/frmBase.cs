@@ -28,6 +28,10 @@ namespace TELVOLIX.Layers.Presentations.FormBase
             {
                 components.Dispose();
             }
+            // A dialog shown and never disposed is finalized late: Mono's Form.Dispose then lays out its owner,
+            // long disposed, and throws on the finalizer thread, which ends the program.
+            if (!disposing)
+                return;
             base.Dispose(disposing);
         }
 

@@ -304,6 +304,8 @@ namespace QuanLyBanHang
                 else
                 {
                     _lstCTHD[maSanPham].SoLuong -= soLuongGiam;
+                    _lstCTHD[maSanPham].TongTien = _lstCTHD[maSanPham].GiaBan * _lstCTHD[maSanPham].SoLuong;
+                    _lstCTHD[maSanPham].ThanhTien = _lstCTHD[maSanPham].TongTien - _lstCTHD[maSanPham].GiamGia;
                 }
 
                 // The product is reloaded by code so the returned quantity is added to its stock.

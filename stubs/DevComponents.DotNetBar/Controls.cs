@@ -32,6 +32,14 @@ namespace DevComponents.DotNetBar
             base.Image = _image == null || _imageFixedSize.IsEmpty ? _image : new Bitmap(_image, _imageFixedSize);
             TextImageRelation = TextImageRelation.ImageBeforeText;
         }
+        /// <summary>Mono leaves out a text line taller than the button's inner area (4 px a side); draw it unclipped then.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (Text.Length > 0 && base.Image == null && TextRenderer.MeasureText(Text, Font).Height > ClientSize.Height - 8)
+                TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.NoClipping);
+        }
     }
 
     /// <summary>Label that renders DotNetBar's &lt;font color="..."&gt; markup as coloured text instead of tags.</summary>
@@ -166,6 +174,8 @@ namespace DevComponents.DotNetBar.Controls
             e.DrawFocusRectangle();
             base.OnDrawItem(e);
         }
+        /// <summary>As on .NET, a new ValueMember changes SelectedValue (Mono raises nothing).</summary>
+        protected override void OnValueMemberChanged(EventArgs e) { base.OnValueMemberChanged(e); OnSelectedValueChanged(EventArgs.Empty); }
     }
 
     public class CheckBoxXChangeEventArgs : EventArgs

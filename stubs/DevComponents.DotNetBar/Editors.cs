@@ -29,7 +29,8 @@ namespace DevComponents.Editors
                 var b = e.Element as Binding;
                 if (e.Action != CollectionChangeAction.Add || b == null || b.PropertyName != "Value" || !hooked.Add(b)) return;
                 b.Format += (o, a) => { if (setEmpty(a.Value)) a.Value = a.DesiredType == typeof(DateTime) ? (object)DateTime.Today : Convert.ChangeType(0, a.DesiredType); };
-                b.Parse += (o, a) => { if (isEmpty()) a.Value = null; };
+                // Mono's Binding can't convert a double to a nullable decimal itself: hand it the underlying type.
+                b.Parse += (o, a) => { if (isEmpty()) a.Value = null; else if (a.Value is IConvertible && Nullable.GetUnderlyingType(a.DesiredType) != null) a.Value = Convert.ChangeType(a.Value, Nullable.GetUnderlyingType(a.DesiredType)); };
             };
         }
     }

@@ -1,0 +1,150 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using TELVOLIX.Controls;
+using TELVOLIX.Layers.Common;
+using TELVOLIX.Layers.DataAccessLayers;
+using Xunit;
+
+namespace QuanLyBanHang.Tests
+{
+    /// <summary>
+    /// Jobs 15, 17 and 18 (MF006A with MF006E, MF010, MF009) through the forms' own handlers against the
+    /// seeded database. Message boxes and the invoice prints the handlers open are closed by a timer.
+    /// </summary>
+    public class SalesTests
+    {
+        static MF006A NewSale(bool banSi, int? idKhachHang, int idSanPham, int soLuong)
+        {
+            var frm = new MF006A();
+            Drive.Run(frm, "Show", "tsbThem_Click");
+            Drive.Get<RadioButton>(frm, banSi ? "rdoBanSi" : "rdoBanLe").Checked = true;
+            if (idKhachHang != null)
+                Drive.Get<IXLATOCombobox>(frm, "cboMaKhachHang").SelectedValue = idKhachHang.Value;
+            Drive.Get<IXLATOCombobox>(frm, "cboMaSanPham").SelectedValue = idSanPham;
+            Drive.Get<IXLATOIntergerInput>(frm, "iipSL").Value = soLuong;
+            Drive.Run(frm, "btnThem_Click");
+            return frm;
+        }
+
+        static int LastInvoiceId()
+        {
+            using (var context = new QuanLyBanHangEntities())
+                return context.DT_HoaDon.Max(s => s.IDHoaDon);
+        }
+
+        static int Stock(int idSanPham)
+        {
+            using (var context = new QuanLyBanHangEntities())
+                return context.DT_SanPham.First(s => s.IDSanPham == idSanPham).SoLuongTonKho ?? 0;
+        }
+
+        [Fact]
+        public void RetailSaleLoweredByOneIsSavedWithItsLineLowersStockAndPrintsRF007()
+        {
+            Drive.SignIn("admin");
+            int before = Stock(3);
+            decimal giaLe = Cache.Context.DT_SanPham.First(s => s.IDSanPham == 3).GiaBanLe.Value;
+            using (MF006A frm = NewSale(false, null, 3, 3))
+            {
+                // MF006E's answer: one of the three goes back.
+                typeof(MF006A).GetMethod("GiamSoLuongSanPham", BindingFlags.Instance | BindingFlags.NonPublic, null,
+                    new[] { typeof(string), typeof(int), typeof(bool) }, null).Invoke(frm, new object[] { "0100003", 1, true });
+                Assert.Equal((2 * giaLe).ToString("N0"), Drive.Get<Control>(frm, "txtThanhTien").Text);
+                Assert.Equal(new[] { "RF007" }, Drive.Run(frm, "tsbLuu_Click"));
+            }
+
+            int id = LastInvoiceId();
+            using (var context = new QuanLyBanHangEntities())
+            {
+                DT_HoaDon hd = context.DT_HoaDon.First(s => s.IDHoaDon == id);
+                Assert.Equal("HD" + id.ToString().PadLeft(3, '0'), hd.MaHoaDon);
+                Assert.Equal(2, hd.IDLoaiHoaDon);
+                Assert.Equal(2 * giaLe, hd.TongTien);
+                Assert.Equal(2 * giaLe, hd.DaTra);
+                Assert.Equal(1, hd.IDTrangThaiHoaDon);
+                DT_ChiTietHoaDon line = context.DT_ChiTietHoaDon.Single(s => s.IDHoaDon == id);
+                Assert.Equal(3, line.IDSanPhan);
+                Assert.Equal(2, line.SoLuong);
+                Assert.Equal(giaLe, line.GiaSanPham);
+            }
+            Assert.Equal(before - 2, Stock(3));
+        }
+
+        [Fact]
+        public void WholesalePayingLessThanSeventyPercentIsRefusedAndNothingIsSaved()
+        {
+            Drive.SignIn("admin");
+            int before = LastInvoiceId();
+            int stock = Stock(1);
+            using (MF006A frm = NewSale(true, 1, 1, 1))
+            {
+                decimal due = decimal.Parse(Drive.Get<Control>(frm, "txtThanhTien").Text, System.Globalization.NumberStyles.Number);
+                Drive.Get<Control>(frm, "txtTienKhachTra").Text = ((int)(due * 0.7m) - 1000).ToString();
+                int result = 0;
+                List<string> closed = Drive.Closing(() => result = (int)Drive.Call(frm, "UpdateData"));
+                Assert.Equal(-1, result);
+                Assert.Contains("MessageBox", Assert.Single(closed));
+            }
+            Assert.Equal(before, LastInvoiceId());
+            Assert.Equal(stock, Stock(1));
+        }
+
+        [Fact]
+        public void GoodsReceiptAddsTheOrderedQuantitiesToStockAndMarksTheOrderReceived()
+        {
+            Drive.SignIn("admin");
+            int id;
+            using (var context = new QuanLyBanHangEntities())
+            {
+                var order = new DT_DonDatHang { MaDonDatHang = "DDHT", IDTrangThaiDonHang = (int)StructsEnums.EnumTrangThaiDonHang.DaDat, IDNhaCungCap = 1, IDNhanVien = 1, TongTien = 0, SoTienTamUng = 0, NgayThanhToan = DateTime.Today, NgayTao = DateTime.Now };
+                context.DT_DonDatHang.AddObject(order);
+                context.SaveChanges();
+                id = order.IDDonDatHang;
+                context.DT_ChiTietDonHang.AddObject(new DT_ChiTietDonHang { IDDonDatHang = id, IDSanPham = 4, SoLuongDat = 6, GiaNhap = 0 });
+                context.SaveChanges();
+            }
+            int before = Stock(4);
+            using (var frm = new MF010())
+            {
+                Drive.Run(frm, "Show");
+                var cbo = Drive.Get<IXLATOCombobox>(frm, "cboDonDatHang");
+                // The order the combo opens on has its lines listed at once.
+                var shown = (List<View_DatHangNhaCungCap>)Drive.Get<BindingSource>(frm, "_bindingSource").DataSource;
+                Assert.All(shown, s => Assert.Equal((int)cbo.SelectedValue, s.IDDonDatHang));
+                cbo.SelectedValue = id;
+                int result = 0;
+                Drive.Closing(() => result = (int)Drive.Call(frm, "UpdateData"));
+                Assert.True(result > 0);
+                Assert.DoesNotContain(cbo.Items.Cast<DT_DonDatHang>(), s => s.IDDonDatHang == id);
+            }
+            Assert.Equal(before + 6, Stock(4));
+            using (var context = new QuanLyBanHangEntities())
+                Assert.Equal((int)StructsEnums.EnumTrangThaiDonHang.DaNhap, context.DT_DonDatHang.First(s => s.IDDonDatHang == id).IDTrangThaiDonHang);
+        }
+
+        [Fact]
+        public void UsedInvoicesAreListedForTheDateRangeAndReprintedByType()
+        {
+            Drive.SignIn("admin");
+            DateTime first;
+            using (var context = new QuanLyBanHangEntities())
+                first = context.DT_HoaDon.Min(s => s.NgayTao).Value;
+            using (var frm = new MF009())
+            {
+                Drive.Run(frm, "Show");
+                Drive.Get<IXLATODateTimeInput>(frm, "txtTuNgay").Value = first.AddSeconds(1);
+                Drive.Get<IXLATODateTimeInput>(frm, "txtDenNgay").Value = DateTime.Today.AddDays(1);
+                Drive.Run(frm, "tsbLoc_Click");
+                var bs = Drive.Get<BindingSource>(frm, "_bindingSource");
+                var rows = bs.List.Cast<View_ThongKeDoanhThu>().ToList();
+                Assert.NotEmpty(rows);
+                Assert.All(rows, s => Assert.InRange(s.NgayTao, first.AddSeconds(1), DateTime.Today.AddDays(1)));
+                View_ThongKeDoanhThu current = (View_ThongKeDoanhThu)bs.Current;
+                Assert.Equal(new[] { current.IDLoaiHoaDon == 2 ? "RF007" : "RF008" }, Drive.Run(frm, "tsbBaoCao_Click"));
+            }
+        }
+    }
+}

@@ -45,7 +45,8 @@ namespace QuanLyBanHang.Tests
         public void RetailSaleLoweredByOneIsSavedWithItsLineLowersStockAndPrintsRF007()
         {
             Drive.SignIn("admin");
-            int before = Stock(3);
+            // The form lowers the stock of the product held by the shared context.
+            int before = Cache.Context.DT_SanPham.First(s => s.IDSanPham == 3).SoLuongTonKho.Value;
             decimal giaLe = Cache.Context.DT_SanPham.First(s => s.IDSanPham == 3).GiaBanLe.Value;
             using (MF006A frm = NewSale(false, null, 3, 3))
             {
@@ -106,7 +107,7 @@ namespace QuanLyBanHang.Tests
                 context.DT_ChiTietDonHang.AddObject(new DT_ChiTietDonHang { IDDonDatHang = id, IDSanPham = 4, SoLuongDat = 6, GiaNhap = 0 });
                 context.SaveChanges();
             }
-            int before = Stock(4);
+            int before = Cache.Context.DT_SanPham.First(s => s.IDSanPham == 4).SoLuongTonKho.Value;
             using (var frm = new MF010())
             {
                 Drive.Run(frm, "Show");

@@ -43,17 +43,21 @@ namespace QuanLyBanHang.Tests
         {
             var closed = new List<string>();
             var handled = new HashSet<Form>();
+            var dialogs = new HashSet<Form>();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
-                    if (open.Modal && handle != null && handled.Add(open))
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    dialogs.Add(open);
+                    if (handle != null && handled.Add(open))
                         open.BeginInvoke(handle, open);    // outside the tick, so dialogs it opens are answered too
-                    else if (open.Modal)
+                    else
                     {
                         closed.Add(open.GetType().Name);
                         open.DialogResult = answer;
                     }
+                }
             };
             timer.Start();
             try
@@ -63,6 +67,9 @@ namespace QuanLyBanHang.Tests
             finally
             {
                 timer.Stop();
+                // Disposed here, on this thread: a dialog left to the finalizer makes Mono lay out its disposed owner and end the run.
+                foreach (Form dialog in dialogs)
+                    if (!dialog.IsDisposed) dialog.Dispose();
             }
             return closed;
         }

@@ -104,10 +104,10 @@ namespace QuanLyBanHang.Tests
                 context.DT_DonDatHang.AddObject(order);
                 context.SaveChanges();
                 id = order.IDDonDatHang;
-                context.DT_ChiTietDonHang.AddObject(new DT_ChiTietDonHang { IDDonDatHang = id, IDSanPham = 4, SoLuongDat = 6, GiaNhap = 0 });
+                context.DT_ChiTietDonHang.AddObject(new DT_ChiTietDonHang { IDDonDatHang = id, IDSanPham = 1, SoLuongDat = 6, GiaNhap = 0 });
                 context.SaveChanges();
             }
-            int before = Cache.Context.DT_SanPham.First(s => s.IDSanPham == 4).SoLuongTonKho.Value;
+            int before = Cache.Context.DT_SanPham.First(s => s.IDSanPham == 1).SoLuongTonKho.Value;
             using (var frm = new MF010())
             {
                 Drive.Run(frm, "Show");
@@ -121,7 +121,7 @@ namespace QuanLyBanHang.Tests
                 Assert.True(result > 0);
                 Assert.DoesNotContain(cbo.Items.Cast<DT_DonDatHang>(), s => s.IDDonDatHang == id);
             }
-            Assert.Equal(before + 6, Stock(4));
+            Assert.Equal(before + 6, Stock(1));
             using (var context = new QuanLyBanHangEntities())
                 Assert.Equal((int)StructsEnums.EnumTrangThaiDonHang.DaNhap, context.DT_DonDatHang.First(s => s.IDDonDatHang == id).IDTrangThaiDonHang);
         }

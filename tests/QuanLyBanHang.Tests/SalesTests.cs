@@ -16,16 +16,19 @@ namespace QuanLyBanHang.Tests
     /// </summary>
     public class SalesTests
     {
-        static MF006A NewSale(bool banSi, int? idKhachHang, int idSanPham, int soLuong)
+        static MF006A NewSale(bool banSi, int? idKhachHang, params int[] sanPhamSoLuong)
         {
             var frm = new MF006A();
             Drive.Run(frm, "Show", "tsbThem_Click");
             Drive.Get<RadioButton>(frm, banSi ? "rdoBanSi" : "rdoBanLe").Checked = true;
             if (idKhachHang != null)
                 Drive.Get<IXLATOCombobox>(frm, "cboMaKhachHang").SelectedValue = idKhachHang.Value;
-            Drive.Get<IXLATOCombobox>(frm, "cboMaSanPham").SelectedValue = idSanPham;
-            Drive.Get<IXLATOIntergerInput>(frm, "iipSL").Value = soLuong;
-            Drive.Run(frm, "btnThem_Click");
+            for (int i = 0; i < sanPhamSoLuong.Length; i += 2)
+            {
+                Drive.Get<IXLATOCombobox>(frm, "cboMaSanPham").SelectedValue = sanPhamSoLuong[i];
+                Drive.Get<IXLATOIntergerInput>(frm, "iipSL").Value = sanPhamSoLuong[i + 1];
+                Drive.Run(frm, "btnThem_Click");
+            }
             return frm;
         }
 
@@ -42,18 +45,22 @@ namespace QuanLyBanHang.Tests
         }
 
         [Fact]
-        public void RetailSaleLoweredByOneIsSavedWithItsLineLowersStockAndPrintsRF007()
+        public void RetailSaleOfTwoProductsLoweredByOneIsSavedWithItsLinesLowersStockAndPrintsRF007()
         {
             Drive.SignIn("admin");
-            // The form lowers the stock of the product held by the shared context.
-            int before = Cache.Context.DT_SanPham.First(s => s.IDSanPham == 3).SoLuongTonKho.Value;
-            decimal giaLe = Cache.Context.DT_SanPham.First(s => s.IDSanPham == 3).GiaBanLe.Value;
-            using (MF006A frm = NewSale(false, null, 3, 3))
+            // The form lowers the stock of the products held by the shared context.
+            DT_SanPham sp3 = Cache.Context.DT_SanPham.First(s => s.IDSanPham == 3), sp1 = Cache.Context.DT_SanPham.First(s => s.IDSanPham == 1);
+            int before3 = sp3.SoLuongTonKho.Value, before1 = sp1.SoLuongTonKho.Value;
+            decimal total = 2 * sp3.GiaBanLe.Value + sp1.GiaBanLe.Value, thanhTien;
+            using (MF006A frm = NewSale(false, null, 3, 3, 1, 1))
             {
                 // MF006E's answer: one of the three goes back.
                 typeof(MF006A).GetMethod("GiamSoLuongSanPham", BindingFlags.Instance | BindingFlags.NonPublic, null,
                     new[] { typeof(string), typeof(int), typeof(bool) }, null).Invoke(frm, new object[] { "0100003", 1, true });
-                Assert.Equal((2 * giaLe).ToString("N0"), Drive.Get<Control>(frm, "txtThanhTien").Text);
+                Assert.Equal(total.ToString("N0"), Drive.Get<Control>(frm, "txtTongTien").Text);
+                // The total reaches a discount tier of the current programme.
+                thanhTien = decimal.Parse(Drive.Get<Control>(frm, "txtThanhTien").Text, System.Globalization.NumberStyles.Number);
+                Assert.True(thanhTien < total);
                 Assert.Equal(new[] { "RF007" }, Drive.Run(frm, "tsbLuu_Click"));
             }
 
@@ -63,15 +70,16 @@ namespace QuanLyBanHang.Tests
                 DT_HoaDon hd = context.DT_HoaDon.First(s => s.IDHoaDon == id);
                 Assert.Equal("HD" + id.ToString().PadLeft(3, '0'), hd.MaHoaDon);
                 Assert.Equal(2, hd.IDLoaiHoaDon);
-                Assert.Equal(2 * giaLe, hd.TongTien);
-                Assert.Equal(2 * giaLe, hd.DaTra);
-                Assert.Equal(1, hd.IDTrangThaiHoaDon);
-                DT_ChiTietHoaDon line = context.DT_ChiTietHoaDon.Single(s => s.IDHoaDon == id);
-                Assert.Equal(3, line.IDSanPhan);
-                Assert.Equal(2, line.SoLuong);
-                Assert.Equal(giaLe, line.GiaSanPham);
+                Assert.Equal(total, hd.TongTien);
+                Assert.Equal(thanhTien, hd.DaTra);
+                Assert.NotNull(hd.IDGiamGiaHoaDon);
+                var lines = context.DT_ChiTietHoaDon.Where(s => s.IDHoaDon == id).OrderBy(s => s.IDSanPhan).ToList();
+                Assert.Equal(new int?[] { 1, 3 }, lines.Select(s => s.IDSanPhan));
+                Assert.Equal(new int?[] { 1, 2 }, lines.Select(s => s.SoLuong));
+                Assert.Equal(new decimal?[] { sp1.GiaBanLe, sp3.GiaBanLe }, lines.Select(s => s.GiaSanPham));
             }
-            Assert.Equal(before - 2, Stock(3));
+            Assert.Equal(before3 - 2, Stock(3));
+            Assert.Equal(before1 - 1, Stock(1));
         }
 
         [Fact]

@@ -14,6 +14,14 @@ namespace DevComponents.DotNetBar
         private string _text = "", _titleText;
         public override string Text { get { return base.Text; } set { _text = value; base.Text = string.IsNullOrEmpty(_titleText) ? value : _titleText; } }
         public string TitleText { get { return _titleText; } set { _titleText = value; base.Text = string.IsNullOrEmpty(value) ? _text : value; } }
+        /// <summary>X maximizes a window only through a window manager; without one a maximized form keeps its designed
+        /// size, so it is given the screen's working area.</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (WindowState == FormWindowState.Maximized && !IsMdiChild)
+                Bounds = Screen.FromControl(this).WorkingArea;
+        }
     }
 
     public class ButtonX : Button

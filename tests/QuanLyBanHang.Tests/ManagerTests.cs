@@ -161,9 +161,8 @@ namespace QuanLyBanHang.Tests
                 Assert.Equal(70000m, sp.GiaNhap);
                 Assert.NotNull(sp.HinhAnh);
 
-                var bs = Drive.Get<BindingSource>(frm, "_bindingSource");
-                bs.MoveFirst();
-                bs.Position = bs.IndexOf(bs.Cast<DT_SanPham>().First(s => s.IDSanPham == sp.IDSanPham));
+                // The code set while saving shows on the saved row without moving to another.
+                Assert.Equal(sp.MaSanPham, Drive.Get<IXLATOTextBox>(frm, "txtMaSanPham").Text);
                 Assert.Equal(sp.MaSanPham, Drive.Get<DSBarCode.IXLATOBarCodeCtrl>(frm, "ixlatoBarCodeCtrl1").BarCode);
 
                 List<string> opened = Drive.Closing(() => Drive.Call(frm, "_btnCapNhatTrangThai_Click"), DialogResult.OK, f =>

@@ -1034,6 +1034,41 @@ namespace TELVOLIX.Layers.DataAccessLayers
         private global::System.String _TenLoaiSanPham;
 
         #endregion
+        #region Not mapped
+
+        /// <summary>
+        /// Status image of the row for the grid's tracking column (not mapped).
+        /// </summary>
+        public System.Drawing.Image TrackingState
+        {
+            get
+            {
+                System.Drawing.Image img = null;
+                switch (EntityState)
+                {
+                    case EntityState.Detached:
+                    case EntityState.Added:
+                        img = TELVOLIX.Layers.Properties.Resources.status_added;
+                        img.Tag = Common.StructsEnums.EnumEntityState.Added;
+                        break;
+                    case EntityState.Deleted:
+                        img = TELVOLIX.Layers.Properties.Resources.status_deleted;
+                        img.Tag = Common.StructsEnums.EnumEntityState.Deleted;
+                        break;
+                    case EntityState.Unchanged:
+                        img = TELVOLIX.Layers.Properties.Resources.status_unchanged;
+                        img.Tag = Common.StructsEnums.EnumEntityState.Unchanged;
+                        break;
+                    case EntityState.Modified:
+                        img = TELVOLIX.Layers.Properties.Resources.status_modified;
+                        img.Tag = Common.StructsEnums.EnumEntityState.Modified;
+                        break;
+                }
+                return img;
+            }
+        }
+
+        #endregion
     }
 
     /// <summary>
@@ -1676,6 +1711,41 @@ namespace TELVOLIX.Layers.DataAccessLayers
             }
         }
         private global::System.String _TenLoaiNhanVien;
+
+        #endregion
+        #region Not mapped
+
+        /// <summary>
+        /// Status image of the row for the grid's tracking column (not mapped).
+        /// </summary>
+        public System.Drawing.Image TrackingState
+        {
+            get
+            {
+                System.Drawing.Image img = null;
+                switch (EntityState)
+                {
+                    case EntityState.Detached:
+                    case EntityState.Added:
+                        img = TELVOLIX.Layers.Properties.Resources.status_added;
+                        img.Tag = Common.StructsEnums.EnumEntityState.Added;
+                        break;
+                    case EntityState.Deleted:
+                        img = TELVOLIX.Layers.Properties.Resources.status_deleted;
+                        img.Tag = Common.StructsEnums.EnumEntityState.Deleted;
+                        break;
+                    case EntityState.Unchanged:
+                        img = TELVOLIX.Layers.Properties.Resources.status_unchanged;
+                        img.Tag = Common.StructsEnums.EnumEntityState.Unchanged;
+                        break;
+                    case EntityState.Modified:
+                        img = TELVOLIX.Layers.Properties.Resources.status_modified;
+                        img.Tag = Common.StructsEnums.EnumEntityState.Modified;
+                        break;
+                }
+                return img;
+            }
+        }
 
         #endregion
     }

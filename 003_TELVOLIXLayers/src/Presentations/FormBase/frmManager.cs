@@ -222,6 +222,9 @@ namespace TELVOLIX.Layers.Presentations.FormBase
                 tsbCancel.Enabled = false;
                 pnlChiTiet.Enabled = false;
                 tsbLuu.Enabled = false;
+                // Mono's CurrencyManager ignores a change of the current row's properties (.NET pushes it to the bound
+                // controls and raises CurrentChanged), so values set while saving (the codes) are shown by a reset.
+                _bindingSource.ResetBindings(false);
                 // The base update runs only after the save succeeded.
                 base.UpdateData();
                 return rows;

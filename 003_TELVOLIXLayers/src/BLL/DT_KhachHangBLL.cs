@@ -23,8 +23,8 @@ namespace TELVOLIX.Layers.BLL
             {
                 foreach (DT_KhachHang item in data)
                 {
-                    // Only added or edited customers get a code, so unchanged rows keep theirs.
-                    // The screens save first to get the new id, which leaves a new (or imported) row unchanged with no code of its own.
+                    // Added or edited customers get a code, and so do saved rows without their own: the screens
+                    // save first to get the new id, which leaves a new (or imported) row unchanged with no code.
                     if (item.EntityState != System.Data.Entity.EntityState.Unchanged || item.MaKhachHang != GetNewMaKhachHang(item.IDKhachHang))
                     {
                         item.MaKhachHang = GetNewMaKhachHang(item.IDKhachHang);

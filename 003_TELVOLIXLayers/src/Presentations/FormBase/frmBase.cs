@@ -30,9 +30,7 @@ namespace TELVOLIX.Layers.Presentations.FormBase
             }
             // A dialog shown and never disposed is finalized late: Mono's Form.Dispose then lays out its owner,
             // long disposed, and throws on the finalizer thread, which ends the program.
-            if (!disposing)
-                return;
-            base.Dispose(disposing);
+            if (disposing) base.Dispose(disposing);
         }
 
         #region Windows Form Designer generated code

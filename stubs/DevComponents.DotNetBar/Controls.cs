@@ -180,15 +180,13 @@ namespace DevComponents.DotNetBar.Controls
 
     public class CheckBoxXChangeEventArgs : EventArgs
     {
-        public CheckBoxXChangeEventArgs(bool oldChecked, bool newChecked) { OldChecked = oldChecked; NewChecked = newChecked; }
-        public bool OldChecked { get; }
+        public CheckBoxXChangeEventArgs(bool newChecked) { NewChecked = newChecked; }
         public bool NewChecked { get; }
-        public bool Cancel { get; set; }
     }
 
     public delegate void CheckBoxXChangeEventHandler(object sender, CheckBoxXChangeEventArgs e);
 
-    /// <summary>CheckBox raising CheckedChanging before a click flips Checked; a handler may cancel the change.</summary>
+    /// <summary>CheckBox raising CheckedChanging before a click flips Checked.</summary>
     public class CheckBoxX : CheckBox
     {
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
@@ -196,12 +194,8 @@ namespace DevComponents.DotNetBar.Controls
         public event CheckBoxXChangeEventHandler CheckedChanging;
         protected override void OnClick(EventArgs e)
         {
-            if (!AutoCheck) { base.OnClick(e); return; }
-            var args = new CheckBoxXChangeEventArgs(Checked, !Checked);
-            CheckedChanging?.Invoke(this, args);
-            if (!args.Cancel) { base.OnClick(e); return; }
-            AutoCheck = false;
-            try { base.OnClick(e); } finally { AutoCheck = true; }
+            if (AutoCheck) CheckedChanging?.Invoke(this, new CheckBoxXChangeEventArgs(!Checked));
+            base.OnClick(e);
         }
     }
 

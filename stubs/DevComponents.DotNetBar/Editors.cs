@@ -144,7 +144,6 @@ namespace DevComponents.Editors.DateTimeAdv
         public eDotNetBarStyle Style { get; set; }
         public new eDateTimePickerFormat Format { get { return _format; } set { _format = value; ApplyFormat(); } }
         public new string CustomFormat { get { return _customFormat; } set { _customFormat = value; ApplyFormat(); } }
-        public bool IsEmpty { get { return _empty; } }
         private bool SetEmpty(bool empty) { if (empty != _empty) { _empty = empty; ApplyFormat(); } return empty; }
         private void ApplyFormat()
         {

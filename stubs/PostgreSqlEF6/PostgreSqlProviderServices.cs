@@ -23,7 +23,6 @@ namespace PostgreSqlEF6
         {
             var command = new NpgsqlCommand();
             SqlGenerator.Generate(commandTree, command);
-            if (Environment.GetEnvironmentVariable("PGEF6_TRACE") != null) Console.Error.WriteLine("PostgreSqlEF6: " + command.CommandText);
             return CreateCommandDefinition(command);
         }
 

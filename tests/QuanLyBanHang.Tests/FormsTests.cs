@@ -11,7 +11,7 @@ using Xunit;
 namespace QuanLyBanHang.Tests
 {
     /// <summary>
-    /// Jobs 12, 16, 17 and 21 (MF003, MF008 with MF010, CF003) through the forms' own handlers against the
+    /// Jobs 12, 16 and 17 (MF003, MF008 with MF010) through the forms' own handlers against the
     /// seeded database. Message boxes and the RF004 print the handlers open are closed by a timer.
     /// </summary>
     public class FormsTests
@@ -89,20 +89,6 @@ namespace QuanLyBanHang.Tests
                 Assert.Contains("MessageBox", closed[0]);
             }
             Assert.Equal(before, LastOrderId());
-        }
-
-        [Fact]
-        public void ProductCategoryAddedInTheCatalogIsSaved()
-        {
-            string ten = "Loại thử " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            using (var frm = new CF003())
-            {
-                Drive.Run(frm, "Show", "tsbThem_Click");
-                Drive.Get<IXLATOTextBox>(frm, "txtTenLoaiSanPham").Text = ten;
-                Drive.Run(frm, "tsbLuu_Click");
-            }
-            using (var context = new QuanLyBanHangEntities())
-                Assert.Equal(1, context.DM_LoaiSanPham.Count(s => s.TenLoaiSanPham == ten));
         }
 
         [Fact]

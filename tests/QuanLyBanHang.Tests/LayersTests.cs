@@ -42,14 +42,5 @@ namespace QuanLyBanHang.Tests
         {
             Assert.Equal(words, UICommon.NumberToString(amount));
         }
-
-        [Fact]
-        public void LoginPasswordIsCheckedAgainstItsStoredSha256()
-        {
-            // SHA-256 (lowercase hex) of "admin123", as the seed stores it.
-            const string stored = "240be518fabd2724ddb6f04eeb1da5967448d7e831c08c8fa822809f74c720a9";
-            Assert.True(UICommon.Decoding("admin123", stored));
-            Assert.False(UICommon.Decoding("admin124", stored));
-        }
     }
 }

@@ -43,6 +43,7 @@ namespace QuanLyBanHang.Tests
         {
             var closed = new List<string>();
             var handled = new HashSet<Form>();
+            var done = new HashSet<Form>();
             var dialogs = new HashSet<Form>();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -51,8 +52,9 @@ namespace QuanLyBanHang.Tests
                 {
                     dialogs.Add(open);
                     if (handle != null && handled.Add(open))
-                        open.BeginInvoke(handle, open);    // outside the tick, so dialogs it opens are answered too
-                    else
+                        // Outside the tick, so dialogs it opens are answered too; the dialog is answered only once its handler is done.
+                        open.BeginInvoke((Action)(() => { try { handle(open); } finally { done.Add(open); } }));
+                    else if (handle == null || done.Contains(open))
                     {
                         closed.Add(open.GetType().Name);
                         open.DialogResult = answer;
@@ -67,9 +69,9 @@ namespace QuanLyBanHang.Tests
             finally
             {
                 timer.Stop();
-                // Disposed here, on this thread: a dialog left to the finalizer makes Mono lay out its disposed owner and end the run.
+                // Freed of their owner here, on this thread: a dialog finalized with an owner makes Mono lay out the owner, long disposed, and end the run.
                 foreach (Form dialog in dialogs)
-                    if (!dialog.IsDisposed) dialog.Dispose();
+                    if (!dialog.IsDisposed) dialog.Owner = null;
             }
             return closed;
         }

@@ -145,7 +145,9 @@ namespace QuanLyBanHang.Tests
                 Drive.Get<IXLATODoubleInput>(frm, "txtGiaNhap").Value = 70000;
                 Drive.Get<IXLATODoubleInput>(frm, "txtGiaLe").Value = 99000;
                 Drive.Get<IXLATODoubleInput>(frm, "txtGiaSi").Value = 90000;
-                // The picture opens the file dialog; the user types the file's path and presses Open.
+                // The picture opens the file dialog (which starts in the desktop folder a desktop session has);
+                // the user types the file's path and presses Open.
+                Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop, Environment.SpecialFolderOption.DoNotVerify));
                 Drive.Closing(() => Drive.Call(frm, "picHinhAnh_Click"), DialogResult.OK, f =>
                 {
                     All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = anh;

@@ -3,6 +3,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
@@ -136,7 +137,15 @@ namespace DevComponents.Editors.DateTimeAdv
         private bool _empty;
         public DateTimeInput()
         {
-            NullBinding.Hook(this, v => SetEmpty(v == null || v == DBNull.Value || (v is DateTime d && d < MinDate)), () => _empty);
+            ApplyFormat();
+            // An empty box keeps today as its hidden value, set before it empties so the binding's push changes nothing.
+            NullBinding.Hook(this, v => { bool empty = v == null || v == DBNull.Value || (v is DateTime d && d < MinDate); if (empty) Value = DateTime.Today; return SetEmpty(empty); }, () => _empty);
+            var calendar = typeof(DateTimePicker).GetField("month_calendar", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(this) as MonthCalendar;
+            if (calendar == null) return;
+            // Mono's drop-down calendar draws its days with LineLimit into cells one font height tall, which libgdiplus leaves blank.
+            ((StringFormat)typeof(MonthCalendar).GetField("centered_format", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(calendar)).FormatFlags &= ~StringFormatFlags.LineLimit;
+            // A day picked there leaves the empty state, today's too (the hidden value, so no change of value).
+            calendar.DateSelected += (s, e) => SetEmpty(false);
         }
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public InputButtonSettings ButtonDropDown { get; } = new InputButtonSettings();
@@ -145,14 +154,17 @@ namespace DevComponents.Editors.DateTimeAdv
         public new eDateTimePickerFormat Format { get { return _format; } set { _format = value; ApplyFormat(); } }
         public new string CustomFormat { get { return _customFormat; } set { _customFormat = value; ApplyFormat(); } }
         private bool SetEmpty(bool empty) { if (empty != _empty) { _empty = empty; ApplyFormat(); } return empty; }
+        /// <summary>Always a custom format: Mono recreates the handle on a change of Format, and its binding then pushes the
+        /// source's old value back.</summary>
         private void ApplyFormat()
         {
-            string custom = _empty ? " " : _customFormat;
-            var format = _empty ? DateTimePickerFormat.Custom : (DateTimePickerFormat)_format;
-            if (base.CustomFormat != custom) base.CustomFormat = custom;
-            if (base.Format != format) base.Format = format;
+            var names = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat;
+            string custom = _empty ? " " : _format == eDateTimePickerFormat.Custom ? _customFormat : _format == eDateTimePickerFormat.Short ? names.ShortDatePattern : names.LongDatePattern;
+            if (base.CustomFormat != custom) { base.CustomFormat = custom; Invalidate(); }
+            if (base.Format != DateTimePickerFormat.Custom) base.Format = DateTimePickerFormat.Custom;
         }
-        protected override void OnValueChanged(EventArgs e) { if (Focused && _empty) SetEmpty(false); base.OnValueChanged(e); }
+        // A date set by the code or picked leaves the empty state.
+        protected override void OnValueChanged(EventArgs e) { if (_empty) SetEmpty(false); base.OnValueChanged(e); }
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
     }

@@ -64,9 +64,14 @@ namespace QuanLyBanHang.Tests
                 Drive.Get<IXLATOTextBox>(frm, "txtTen").Text = ten;
                 Drive.Get<IXLATOTextBox>(frm, "txtSoDienThoai").Text = "0913000111";
                 Drive.Get<IXLATOCombobox>(frm, "cboTinhThanh").SelectedValue = 2;
+                Drive.Get<IXLATOCheckBox>(frm, "chbxGioiTinh").Checked = true;
+                Drive.Get<IXLATODateTimeInput>(frm, "dtiNgaySinh").Value = new DateTime(1980, 5, 1);
                 Assert.Empty(Drive.Run(frm, "tsbLuu_Click"));
 
-                Drive.Get<ToolStripComboBox>(frm, "tscbxTimKiem").Text = ten;
+                // The search button lies beside the search box, not under the box scaled with the form's font.
+                var tim = Drive.Get<ToolStripComboBox>(frm, "tscbxTimKiem");
+                Assert.False(tim.Control.Bounds.IntersectsWith(Drive.Get<ToolStripButton>(frm, "tsbTimKiem").Bounds));
+                tim.Text = ten;
                 Assert.Empty(Drive.Run(frm, "tsbTimKiem_Click"));
                 var dgv = Drive.Get<IXLATODataGridView>(frm, "dgvKhachHang");
                 Assert.Equal(1, dgv.Rows.Count);
@@ -92,7 +97,38 @@ namespace QuanLyBanHang.Tests
                 Assert.All(saved, s => Assert.Equal("KH" + s.IDKhachHang.ToString("000"), s.MaKhachHang));
                 Assert.All(saved, s => Assert.Equal(2, s.IDTinhThanh));
                 Assert.All(saved, s => Assert.Equal("0913000111", s.SoDienThoai));
+                // The export writes gender and birth date as the grid shows them; the import reads them back.
+                Assert.All(saved, s => Assert.True(s.GioiTinh));
+                Assert.All(saved, s => Assert.Equal(new DateTime(1980, 5, 1), s.NgaySinh));
             }
+        }
+
+        [Fact]
+        public void RefusedSaveShowsTheValidatorsMessageAndClosingKeepsTheFormUntilTheRowIsCancelled()
+        {
+            Drive.SignIn("admin");
+            string ten = "NCC không số " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var messages = new List<string>();
+            Action<Form> read = f => messages.Add(Drive.Get<string>(f, "msgbox_text"));
+            using (var frm = new MF002())
+            {
+                Drive.Run(frm, "Show", "tsbThem_Click");
+                Drive.Get<IXLATOTextBox>(frm, "txtTenNCC").Text = ten;
+                Drive.Closing(() => Drive.Call(frm, "tsbLuu_Click"), DialogResult.OK, read);
+                Assert.Equal(new[] { "- SoDienThoai Xin Nhập Điện Thoại!\n" }, messages);
+                Assert.True(Drive.Get<ToolStripButton>(frm, "tsbLuu").Enabled);
+
+                // Saving on close is refused the same way and the form stays open.
+                messages.Clear();
+                Drive.Closing(frm.Close, DialogResult.Yes, read);
+                Assert.Equal(2, messages.Count);
+                Assert.Equal("- SoDienThoai Xin Nhập Điện Thoại!\n", messages[1]);
+                Assert.False(frm.IsDisposed);
+
+                Drive.Run(frm, "tsbCancel_Click");
+            }
+            using (var context = new QuanLyBanHangEntities())
+                Assert.False(context.DT_NhaCungCap.Any(s => s.TenNhaCungCap == ten));
         }
 
         [Fact]

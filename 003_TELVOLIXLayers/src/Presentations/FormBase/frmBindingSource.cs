@@ -67,7 +67,16 @@ namespace TELVOLIX.Layers.Presentations.FormBase
 
         private void frmBindingSource_FormClosing(object sender, FormClosingEventArgs e)
         {
-            ConfigBeforeClose();
+            try
+            {
+                ConfigBeforeClose();
+            }
+            catch (System.Exception ex)
+            {
+                // A refused save says why and keeps the form open, so the row can be mended or cancelled.
+                MessageBox.Show(ex.Message);
+                e.Cancel = true;
+            }
         }
 
         #region Code phát sinh tự động kéo thả không cần sửa lại trong này

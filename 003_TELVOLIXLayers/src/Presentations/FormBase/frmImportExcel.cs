@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -43,6 +44,7 @@ namespace TELVOLIX.Layers.Presentations.FormBase
                 PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(typeof(T));
                 PropertyDescriptor[] columns = new PropertyDescriptor[lastColumn + 1];
                 DataGridViewComboBoxColumn[] combos = new DataGridViewComboBoxColumn[lastColumn + 1];
+                PropertyDescriptor[] sources = new PropertyDescriptor[lastColumn + 1];
                 for (int c = 1; c <= lastColumn; c++)
                 {
                     object header = sheet.Cells[1, c].Value;
@@ -56,6 +58,9 @@ namespace TELVOLIX.Layers.Presentations.FormBase
                             combos[c] = column as DataGridViewComboBoxColumn;
                         }
                     columns[c] = properties.Find(name, true);
+                    // A read-only text column (GioiTinhText, NgaySinhText) shows the property named without "Text".
+                    if (columns[c] != null && columns[c].IsReadOnly && name.EndsWith("Text"))
+                        sources[c] = properties.Find(name.Substring(0, name.Length - 4), true);
                 }
                 for (int r = 2; r <= lastRow; r++)
                 {
@@ -63,6 +68,19 @@ namespace TELVOLIX.Layers.Presentations.FormBase
                     for (int c = 1; c <= lastColumn; c++)
                     {
                         object value = sheet.Cells[r, c].Value;
+                        if (sources[c] != null && value != null && value.ToString() != string.Empty)
+                        {
+                            // The source gets the value whose text is the cell's: a yes/no, or a date as "dd/MM/yyyy".
+                            DateTime date;
+                            object[] candidates = sources[c].PropertyType == typeof(bool?) ? new object[] { true, false }
+                                : DateTime.TryParseExact(value.ToString(), "dd/MM/yyyy", CultureInfo.CurrentCulture, DateTimeStyles.None, out date) ? new object[] { date } : new object[0];
+                            sources[c].SetValue(item, candidates.FirstOrDefault(v =>
+                            {
+                                sources[c].SetValue(item, v);
+                                return object.Equals(columns[c].GetValue(item), value.ToString());
+                            }));
+                            continue;
+                        }
                         if (columns[c] == null || columns[c].IsReadOnly || value == null || value.ToString() == string.Empty)
                             continue;
                         Type type = Nullable.GetUnderlyingType(columns[c].PropertyType) ?? columns[c].PropertyType;

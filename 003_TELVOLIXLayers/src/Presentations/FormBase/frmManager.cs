@@ -28,9 +28,6 @@ namespace TELVOLIX.Layers.Presentations.FormBase
         public frmManager()
         {
             InitializeComponent();
-            // The designer leaves the search box at zero width, so it is given a usable size here,
-            // after InitializeComponent has run.
-            tscbxTimKiem.Size = new Size(190, 25);
             // Save and the detail panel stay disabled until Add or Edit opens a record for input.
             tsbLuu.Enabled = false;
             pnlChiTiet.Enabled = false;
@@ -235,7 +232,8 @@ namespace TELVOLIX.Layers.Presentations.FormBase
                 tsbCancel.Enabled = true ;
                 pnlChiTiet.Enabled = true;
                 tsbLuu.Enabled = true;
-                return -1;
+                // The caller shows why the save was refused (the validators' message).
+                throw;
             }
         }
         /// <summary>
@@ -541,6 +539,9 @@ namespace TELVOLIX.Layers.Presentations.FormBase
         {
             try
             {
+               // The designer leaves the search box at zero width, so it is given a usable size here,
+               // after the form's font scaling (Mono scales the hosted box, which then covers the search button).
+               tscbxTimKiem.Size = new Size(190, 25);
                // Data is loaded before bindings are added so that the controls attach to the
                // loaded list.
                LoadData();

@@ -54,6 +54,12 @@ namespace QuanLyBanHang.Tests
                 Assert.Contains("SoDienThoai Xin Nhập Điện Thoại!", ex.Message);
                 Assert.Equal(2, customer.NguoiTao);
                 Assert.InRange(customer.NgayTao.Value, before, DateTime.Now);
+
+                // Once the refused row is dropped, the next save of the same context (an account, which has no
+                // validator) is not refused with the old message.
+                context.Detach(customer);
+                context.ACL_TaiKhoan.First(s => s.TenDangNhap == "admin").DangNhapCuoi = DateTime.Now;
+                Assert.Equal(1, context.SaveChanges());
             });
         }
 

@@ -812,6 +812,8 @@ namespace TELVOLIX.Layers.DataAccessLayers {
             // Only Added and Modified entries are inspected, so deletions are never stamped or
             // validated.
             IEnumerable<ObjectStateEntry> objectStateEntries = state.GetObjectStateEntries(System.Data.Entity.EntityState.Modified | System.Data.Entity.EntityState.Added);
+            // Each save starts with no failures, so a refused save does not refuse the next one of this context.
+            _failures = null;
 
             // Các sự kiện sẽ thực thi trước khi lưu hoặc sửa đổi vào CSDL
             // Nhập sai thì sẽ hiển thị thông báo

@@ -20,7 +20,9 @@ namespace CrystalDecisions.Windows.Forms
             _grid.ReadOnly = true;
             _grid.AllowUserToAddRows = false;
             _grid.AllowUserToDeleteRows = false;
-            _grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
+            // Every value whole: each column is sized to all its cells once the rows are bound (Mono's automatic
+            // sizing measures the rows first shown, or fails on AllCells).
+            _grid.DataBindingComplete += (s, e) => _grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
             Controls.Add(_grid);
         }
 

@@ -172,6 +172,12 @@ namespace DevComponents.DotNetBar.Controls
     /// <summary>ComboBox that draws its own items when a designer made it owner-draw.</summary>
     public class ComboBoxEx : ComboBox
     {
+        public ComboBoxEx()
+        {
+            // An empty selection goes to the source as null, not Mono's DBNull that a nullable id refuses (which cancels
+            // the focus change or the close).
+            DataBindings.CollectionChanged += (s, e) => { if (e.Element is Binding b) b.DataSourceNullValue = null; };
+        }
         public eDotNetBarStyle Style { get; set; }
         protected override void OnDrawItem(DrawItemEventArgs e)
         {

@@ -72,6 +72,9 @@ namespace QuanLyBanHang.Tests
                     timer.Stop();
                     Drive.Call(cf008, "tsbThem_Click");
                     Drive.Get<IXLATOTextBox>(cf008, "txtTenChuongTrinhKhuyenMai").Text = ten;
+                    // The dates are picked into inputs that start empty.
+                    Drive.Get<IXLATODateTimeInput>(cf008, "dtiNgayBatDau").Value = DateTime.Today.AddDays(1);
+                    Drive.Get<IXLATODateTimeInput>(cf008, "dtiNgayKetThuc").Value = DateTime.Today.AddDays(30);
                     Drive.Call(cf008, "tsbLuu_Click");
                     cf008.Close();
                 };
@@ -88,8 +91,24 @@ namespace QuanLyBanHang.Tests
                     KM_GiamGiaHoaDon tier = context.KM_GiamGiaHoaDon.Single(s => s.IDChuongTrinhKM == km.IDChuongTrinhKM);
                     Assert.Equal(7000000m, tier.GiaTriToiThieu);
                     Assert.Equal(12d, tier.HeSoGiamGia);
+                    KM_ChuongTrinhKhuyenMai saved = context.KM_ChuongTrinhKhuyenMai.Single(s => s.IDChuongTrinhKM == km.IDChuongTrinhKM);
+                    Assert.Equal(new DateTime?[] { DateTime.Today.AddDays(1), DateTime.Today.AddDays(30) }, new[] { saved.NgayBatDau, saved.NgayKetThuc });
                 }
             }
+        }
+
+        [Fact]
+        public void DepartmentWithoutAHeadIsSavedAndTheCatalogClosesAfterIt()
+        {
+            string ten = Unique("Phòng ");
+            var frm = new CF006();
+            Drive.Run(frm, "Show", "tsbThem_Click");
+            Drive.Get<IXLATOTextBox>(frm, "txtTenPhongBan").Text = ten;
+            Drive.Run(frm, "tsbLuu_Click");
+            frm.Close();
+            Assert.True(frm.IsDisposed);
+            using (var context = new QuanLyBanHangEntities())
+                Assert.Null(context.DM_PhongBan.Single(s => s.TenPhongBan == ten).IDTruongPhong);
         }
 
         [Fact]

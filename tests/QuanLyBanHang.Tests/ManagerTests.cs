@@ -253,8 +253,9 @@ namespace QuanLyBanHang.Tests
                     f => Pick(f, "dgvDanToc", "dgvDanToc_CellClick", 2, RowOf(f, "dgvDanToc", o => ((DM_DanToc)o).IDDanToc == 4)));
                 Drive.Closing(() => Drive.Call(frm, "btnTonGiao_Click"), DialogResult.Cancel,
                     f => Pick(f, "dgvTonGiao", "dgvTonGiao_CellClick", 2, RowOf(f, "dgvTonGiao", o => ((DM_TonGiao)o).IDTonGiao == 2)));
-                Drive.Closing(() => Drive.Call(frm, "btnPhongBan_Click"), DialogResult.Cancel,
-                    f => Pick(f, "dgvPhongBan", "dgvPhongBan_CellClick", 4, RowOf(f, "dgvPhongBan", o => ((DM_PhongBan)o).IDPhongBan == 3)));
+                // "Chọn" on a department without a head closes the picker by itself.
+                Assert.Empty(Drive.Closing(() => Drive.Call(frm, "btnPhongBan_Click"), DialogResult.Cancel,
+                    f => Pick(f, "dgvPhongBan", "dgvPhongBan_CellClick", 4, RowOf(f, "dgvPhongBan", o => ((DM_PhongBan)o).IDPhongBan == 3))));
                 Assert.Equal(4, Drive.Get<IXLATOCombobox>(frm, "cboDanToc").SelectedValue);
                 Assert.Equal(3, Drive.Get<IXLATOCombobox>(frm, "cboPhongBan").SelectedValue);
                 Assert.Empty(Drive.Run(frm, "tsbLuu_Click"));

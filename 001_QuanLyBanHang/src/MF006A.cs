@@ -398,7 +398,9 @@ namespace QuanLyBanHang
         {
             if (_lstCTHD.Values.Count > 0)
             {
-                _lst.Clear();
+                // A new list each time: Mono keeps the grid's position in the list it had (a line chosen in the
+                // previous invoice) and fails to bind the shorter one.
+                _lst = new ArrayList();
                 int i = 1;
                 foreach (clsChiTietHoaDonTmp cthdtmp in _lstCTHD.Values)
                 {
@@ -409,8 +411,6 @@ namespace QuanLyBanHang
                     _lst.Add(AA);
                     i++;
                 }
-                // DataSource is nulled first because assigning the same ArrayList instance again
-                // would not refresh the grid.
                 dgvSanPham.DataSource = null;
                 dgvSanPham.DataSource = _lst;
             }

@@ -32,6 +32,16 @@ namespace QuanLyBanHang.Tests
             return frm;
         }
 
+        /// <summary>Hủy chọn on the product's line of the grid; MF006E's Đồng ý takes one back.</summary>
+        static void HuyChon(MF006A frm, string maSanPham)
+        {
+            var dgv = Drive.Get<DataGridView>(frm, "dgvSanPham");
+            int row = dgv.Rows.Cast<DataGridViewRow>().First(r => r.Cells["colMaSanPham"].Value.ToString() == maSanPham).Index;
+            dgv.CurrentCell = dgv.Rows[row].Cells["colMaSanPham"];
+            Drive.Closing(() => typeof(MF006A).GetMethod("dgvSanPham_CellClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(frm, new object[] { dgv, new DataGridViewCellEventArgs(9, row) }), DialogResult.OK, f => { if (f is MF006E) Drive.Call(f, "btnDongY_Click"); });
+        }
+
         static int LastInvoiceId()
         {
             using (var context = new QuanLyBanHangEntities())
@@ -54,14 +64,24 @@ namespace QuanLyBanHang.Tests
             decimal total = 2 * sp3.GiaBanLe.Value + sp1.GiaBanLe.Value, thanhTien;
             using (MF006A frm = NewSale(false, null, 3, 3, 1, 1))
             {
-                // MF006E's answer: one of the three goes back.
-                typeof(MF006A).GetMethod("GiamSoLuongSanPham", BindingFlags.Instance | BindingFlags.NonPublic, null,
-                    new[] { typeof(string), typeof(int), typeof(bool) }, null).Invoke(frm, new object[] { "0100003", 1, true });
+                // One of the three goes back.
+                HuyChon(frm, "0100003");
                 Assert.Equal(total.ToString("N0"), Drive.Get<Control>(frm, "txtTongTien").Text);
                 // The total reaches a discount tier of the current programme.
                 thanhTien = decimal.Parse(Drive.Get<Control>(frm, "txtThanhTien").Text, System.Globalization.NumberStyles.Number);
                 Assert.True(thanhTien < total);
                 Assert.Equal(new[] { "RF007" }, Drive.Run(frm, "tsbLuu_Click"));
+
+                // The next sale in the same screen lists its lines, and Hủy chọn works on them; it is then cancelled.
+                var dgv = Drive.Get<DataGridView>(frm, "dgvSanPham");
+                Drive.Run(frm, "tsbThem_Click");
+                Drive.Get<IXLATOCombobox>(frm, "cboMaSanPham").SelectedValue = 1;
+                Drive.Get<IXLATOIntergerInput>(frm, "iipSL").Value = 2;
+                Drive.Run(frm, "btnThem_Click");
+                Assert.Equal(1, dgv.Rows.Count);
+                HuyChon(frm, "0100001");
+                Assert.Equal("1", dgv.Rows[0].Cells["colSL"].Value.ToString());
+                Drive.Run(frm, "tsbCancel_Click");
             }
 
             int id = LastInvoiceId();
@@ -138,21 +158,29 @@ namespace QuanLyBanHang.Tests
         public void UsedInvoicesAreListedForTheDateRangeAndReprintedByType()
         {
             Drive.SignIn("admin");
-            DateTime first;
+            DT_HoaDon last;
             using (var context = new QuanLyBanHangEntities())
-                first = context.DT_HoaDon.Min(s => s.NgayTao).Value;
+                last = context.DT_HoaDon.OrderByDescending(s => s.NgayTao).First();
+            DateTime day = last.NgayTao.Value.Date;
             using (var frm = new MF009())
             {
                 Drive.Run(frm, "Show");
-                Drive.Get<IXLATODateTimeInput>(frm, "txtTuNgay").Value = first.AddSeconds(1);
-                Drive.Get<IXLATODateTimeInput>(frm, "txtDenNgay").Value = DateTime.Today.AddDays(1);
-                Drive.Run(frm, "tsbLoc_Click");
                 var bs = Drive.Get<BindingSource>(frm, "_bindingSource");
+                // A range ending on the day of the newest invoice lists it, whatever its time of day.
+                Drive.Get<IXLATODateTimeInput>(frm, "txtTuNgay").Value = day;
+                Drive.Get<IXLATODateTimeInput>(frm, "txtDenNgay").Value = day;
+                Drive.Run(frm, "tsbLoc_Click");
                 var rows = bs.List.Cast<View_ThongKeDoanhThu>().ToList();
-                Assert.NotEmpty(rows);
-                Assert.All(rows, s => Assert.InRange(s.NgayTao, first.AddSeconds(1), DateTime.Today.AddDays(1)));
+                Assert.Contains(rows, s => s.IDHoaDon == last.IDHoaDon);
+                Assert.All(rows, s => Assert.Equal(day, s.NgayTao.Date));
                 View_ThongKeDoanhThu current = (View_ThongKeDoanhThu)bs.Current;
                 Assert.Equal(new[] { current.IDLoaiHoaDon == 2 ? "RF007" : "RF008" }, Drive.Run(frm, "tsbBaoCao_Click"));
+
+                // A range ending the day before leaves that day's invoices out.
+                Drive.Get<IXLATODateTimeInput>(frm, "txtTuNgay").Value = day.AddDays(-7);
+                Drive.Get<IXLATODateTimeInput>(frm, "txtDenNgay").Value = day.AddDays(-1);
+                Drive.Run(frm, "tsbLoc_Click");
+                Assert.All(bs.List.Cast<View_ThongKeDoanhThu>(), s => Assert.True(s.NgayTao < day));
             }
         }
     }

@@ -46,7 +46,9 @@ namespace TELVOLIX.Layers.BLL
         }
         public IQueryable<View_ThongKeDoanhThu> GetHoaDonDaSuDung(DateTime tuNgay, DateTime denNgay)
         {
-            return this.Context.View_ThongKeDoanhThu.Where(s => s.NgayTao >= tuNgay && s.NgayTao <= denNgay);
+            // The end date counts whole: the invoices of that day are in the range.
+            DateTime sauNgayCuoi = denNgay.Date.AddDays(1);
+            return this.Context.View_ThongKeDoanhThu.Where(s => s.NgayTao >= tuNgay && s.NgayTao < sauNgayCuoi);
         }
     }
 }

@@ -143,7 +143,8 @@ namespace DevComponents.Editors.DateTimeAdv
             var calendar = typeof(DateTimePicker).GetField("month_calendar", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(this) as MonthCalendar;
             if (calendar == null) return;
             // Mono's drop-down calendar draws its days with LineLimit into cells one font height tall, which libgdiplus leaves blank.
-            ((StringFormat)typeof(MonthCalendar).GetField("centered_format", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(calendar)).FormatFlags &= ~StringFormatFlags.LineLimit;
+            var days = typeof(MonthCalendar).GetField("centered_format", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(calendar) as StringFormat;
+            if (days != null) days.FormatFlags &= ~StringFormatFlags.LineLimit;
             // A day picked there leaves the empty state, today's too (the hidden value, so no change of value).
             calendar.DateSelected += (s, e) => SetEmpty(false);
         }

@@ -37,6 +37,14 @@ namespace QuanLyBanHang.Tests
             throw new MissingMethodException(owner.GetType().Name, method);
         }
 
+        /// <summary>Clicks a cell of a form's grid: the row becomes current, then the form's own CellClick handler runs.</summary>
+        public static void Pick(Form form, string grid, string handler, int column, int row)
+        {
+            var dgv = Get<DataGridView>(form, grid);
+            dgv.CurrentCell = dgv.Rows[row].Cells[0];
+            form.GetType().GetMethod(handler, Any).Invoke(form, new object[] { dgv, new DataGridViewCellEventArgs(column, row) });
+        }
+
         /// <summary>Runs the action; returns the type names of the modal dialogs (message boxes, reports) it opened, which a timer answers.
         /// With a handler, each dialog is first handed to it once (to fill it and press its button), and answered on a later tick.</summary>
         public static List<string> Closing(Action action, DialogResult answer = DialogResult.Cancel, Action<Form> handle = null)

@@ -31,15 +31,6 @@ namespace QuanLyBanHang.Tests
             };
         }
 
-        /// <summary>Clicks a cell of a picker's grid: the row becomes current, then the form's own CellClick handler runs.</summary>
-        static void Pick(Form picker, string grid, string handler, int column, int row)
-        {
-            var dgv = Drive.Get<DataGridView>(picker, grid);
-            dgv.CurrentCell = dgv.Rows[row].Cells[0];
-            picker.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(picker, new object[] { dgv, new DataGridViewCellEventArgs(column, row) });
-        }
-
         static IEnumerable<Control> All(Control parent)
         {
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
@@ -250,12 +241,12 @@ namespace QuanLyBanHang.Tests
                 bs.Position = bs.IndexOf(bs.Cast<DT_NhanVien>().First(s => s.MaNhanVien == ma));
                 Drive.Run(frm, "tsbSua_Click");
                 Drive.Closing(() => Drive.Call(frm, "btnDanToc_Click"), DialogResult.Cancel,
-                    f => Pick(f, "dgvDanToc", "dgvDanToc_CellClick", 2, RowOf(f, "dgvDanToc", o => ((DM_DanToc)o).IDDanToc == 4)));
+                    f => Drive.Pick(f, "dgvDanToc", "dgvDanToc_CellClick", 2, RowOf(f, "dgvDanToc", o => ((DM_DanToc)o).IDDanToc == 4)));
                 Drive.Closing(() => Drive.Call(frm, "btnTonGiao_Click"), DialogResult.Cancel,
-                    f => Pick(f, "dgvTonGiao", "dgvTonGiao_CellClick", 2, RowOf(f, "dgvTonGiao", o => ((DM_TonGiao)o).IDTonGiao == 2)));
+                    f => Drive.Pick(f, "dgvTonGiao", "dgvTonGiao_CellClick", 2, RowOf(f, "dgvTonGiao", o => ((DM_TonGiao)o).IDTonGiao == 2)));
                 // "Chọn" on a department without a head closes the picker by itself.
                 Assert.Empty(Drive.Closing(() => Drive.Call(frm, "btnPhongBan_Click"), DialogResult.Cancel,
-                    f => Pick(f, "dgvPhongBan", "dgvPhongBan_CellClick", 4, RowOf(f, "dgvPhongBan", o => ((DM_PhongBan)o).IDPhongBan == 3))));
+                    f => Drive.Pick(f, "dgvPhongBan", "dgvPhongBan_CellClick", 4, RowOf(f, "dgvPhongBan", o => ((DM_PhongBan)o).IDPhongBan == 3))));
                 Assert.Equal(4, Drive.Get<IXLATOCombobox>(frm, "cboDanToc").SelectedValue);
                 Assert.Equal(3, Drive.Get<IXLATOCombobox>(frm, "cboPhongBan").SelectedValue);
                 Assert.Empty(Drive.Run(frm, "tsbLuu_Click"));

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using TELVOLIX.Controls;
 using TELVOLIX.Layers.Common;
@@ -37,9 +36,7 @@ namespace QuanLyBanHang.Tests
         {
             var dgv = Drive.Get<DataGridView>(frm, "dgvSanPham");
             int row = dgv.Rows.Cast<DataGridViewRow>().First(r => r.Cells["colMaSanPham"].Value.ToString() == maSanPham).Index;
-            dgv.CurrentCell = dgv.Rows[row].Cells["colMaSanPham"];
-            Drive.Closing(() => typeof(MF006A).GetMethod("dgvSanPham_CellClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(frm, new object[] { dgv, new DataGridViewCellEventArgs(9, row) }), DialogResult.OK, f => { if (f is MF006E) Drive.Call(f, "btnDongY_Click"); });
+            Drive.Closing(() => Drive.Pick(frm, "dgvSanPham", "dgvSanPham_CellClick", 9, row), DialogResult.OK, f => { if (f is MF006E) Drive.Call(f, "btnDongY_Click"); });
         }
 
         static int LastInvoiceId()

@@ -68,7 +68,9 @@ namespace TELVOLIX.Layers.Presentations.FormBase
                     for (int c = 1; c <= lastColumn; c++)
                     {
                         object value = sheet.Cells[r, c].Value;
-                        if (sources[c] != null && value != null && value.ToString() != string.Empty)
+                        if (columns[c] == null || value == null || value.ToString() == string.Empty)
+                            continue;
+                        if (sources[c] != null)
                         {
                             // The source gets the value whose text is the cell's: a yes/no, or a date as "dd/MM/yyyy".
                             DateTime date;
@@ -81,7 +83,7 @@ namespace TELVOLIX.Layers.Presentations.FormBase
                             }));
                             continue;
                         }
-                        if (columns[c] == null || columns[c].IsReadOnly || value == null || value.ToString() == string.Empty)
+                        if (columns[c].IsReadOnly)
                             continue;
                         Type type = Nullable.GetUnderlyingType(columns[c].PropertyType) ?? columns[c].PropertyType;
                         if (type == typeof(DateTime) && value is double)

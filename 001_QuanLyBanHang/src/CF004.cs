@@ -32,6 +32,7 @@ namespace QuanLyBanHang
         public CF004()
         {
             InitializeComponent();
+            _idDanToc = 0;
         }
 
         protected override void LoadData()

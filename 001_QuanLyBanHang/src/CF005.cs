@@ -11,6 +11,7 @@ namespace QuanLyBanHang
         public CF005()
         {
             InitializeComponent();
+            _idTonGiao = 0;
         }
 
         #endregion

@@ -22,6 +22,7 @@ namespace QuanLyBanHang
         public CF006()
         {
             InitializeComponent();
+            _idPhongBan = 0;
         }
         #endregion
 

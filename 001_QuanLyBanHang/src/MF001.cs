@@ -482,7 +482,7 @@ namespace QuanLyBanHang
             this.dtiNgaySinh.ButtonDropDown.Visible = true;
             this.dtiNgaySinh.CustomFormat = "dd/MM/yyyy";
             this.dtiNgaySinh.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dtiNgaySinh.Format = DevComponents.Editors.eDateTimePickerFormat.Long;
+            this.dtiNgaySinh.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.dtiNgaySinh.Location = new System.Drawing.Point(484, 37);
             // 
             // 
@@ -796,6 +796,7 @@ namespace QuanLyBanHang
             // handler to the grid it creates.
             InitializeComponent();
             InitializeForm();
+            _idKhachHang = 0;
         }
 
         protected override void LoadData()
@@ -961,9 +962,9 @@ namespace QuanLyBanHang
         {
             try
             {
-                // Which column picks a customer depends on position. The ten designer columns take
-                // indexes 0–9, and InitializeForm appends the "Chọn" button column before calling
-                // AddTrackingColumn. Reordering any of them changes which column closes the form.
+                // Which column picks a customer depends on position. AddTrackingColumn inserts its
+                // column first, so the ten designer columns take indexes 1–10 and the "Chọn" button
+                // column, appended before it, 11. Reordering any of them changes which column closes the form.
                 if (e.ColumnIndex == 11)
                 {
                     _idKhachHang = ((DT_KhachHang)this._bindingSource.Current).IDKhachHang;

@@ -282,13 +282,24 @@ namespace QuanLyBanHang
         {
             if (_current != null)
             {
-                // PF003 saves the status itself through the shared context.
-                PF003 pUpdate = new PF003() { NhanVien = _current, Context = Cache.Context };
+                // PF003 saves the status itself through a context of its own, so the changes pending in the
+                // shared context (an unfinished add or edit) wait for their own Lưu.
+                QuanLyBanHangEntities context = new QuanLyBanHangEntities();
+                int idNhanVien = _current.IDNhanVien;
+                PF003 pUpdate = new PF003() { NhanVien = context.DT_NhanVien.FirstOrDefault(s => s.IDNhanVien == idNhanVien), Context = context };
                 if (pUpdate.ShowDialog() == DialogResult.OK)
                 {
+                    // The listed employee takes the saved status and note; if it had no pending edit, it still has none.
+                    System.Data.Entity.EntityState state = _current.EntityState;
+                    _current.IDTrangThaiNhanVien = pUpdate.NhanVien.IDTrangThaiNhanVien;
+                    _current.GhiChu = pUpdate.NhanVien.GhiChu;
+                    if (state == System.Data.Entity.EntityState.Unchanged)
+                        Cache.Context.ObjectStateManager.GetObjectStateEntry(_current).AcceptChanges();
                     ShowTrangThai();
                     _bindingSource.ResetCurrentItem();
                 }
+                pUpdate.Dispose();
+                context.Dispose();
             }
         }
 

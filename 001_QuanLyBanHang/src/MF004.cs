@@ -39,6 +39,7 @@ namespace QuanLyBanHang
         {
             InitializeComponent();
             InitializeForm();
+            _idSanPham = 0;
         }
 
         #region Method
@@ -282,8 +283,8 @@ namespace QuanLyBanHang
             try
             {
                 // With no current row the cast yields null and reading MaSanPham throws. The catch
-                // turns this into a null _current, and the image, status and print handlers check
-                // for that.
+                // keeps the current product (null with no row), and the image, status and print
+                // handlers check for that.
                 _current = (DT_SanPham)_bindingSource.Current;
 
                 ixlatoBarCodeCtrl1.BarCode = _current.MaSanPham;
@@ -299,7 +300,7 @@ namespace QuanLyBanHang
             }
             catch
             {
-                _current = null;
+                _current = _bindingSource.Current as DT_SanPham;
             }
         }
 
@@ -351,14 +352,23 @@ namespace QuanLyBanHang
         {
             if (_current != null)
             {
-                PF001 pUpdate = new PF001() { SanPham = _current, Context = Cache.Context };
+                // The dialog saves the product through a context of its own, so the changes pending in the
+                // shared context (an unfinished add or edit) wait for their own Lưu.
+                QuanLyBanHangEntities context = new QuanLyBanHangEntities();
+                int idSanPham = _current.IDSanPham;
+                PF001 pUpdate = new PF001() { SanPham = context.DT_SanPham.FirstOrDefault(s => s.IDSanPham == idSanPham), Context = context };
                 
                 if (pUpdate.ShowDialog() == DialogResult.OK)
                 {
-                    // SaveChanges commits every pending change in the shared context, not only the
-                    // status set in the dialog.
-                    Cache.Context.SaveChanges();
+                    // The listed product takes the saved status and note; if it had no pending edit, it still has none.
+                    System.Data.Entity.EntityState state = _current.EntityState;
+                    _current.IDTrangThaiSanPham = pUpdate.SanPham.IDTrangThaiSanPham;
+                    _current.GhiChu = pUpdate.SanPham.GhiChu;
+                    if (state == System.Data.Entity.EntityState.Unchanged)
+                        Cache.Context.ObjectStateManager.GetObjectStateEntry(_current).AcceptChanges();
                 }
+                pUpdate.Dispose();
+                context.Dispose();
             }
         }
 
@@ -369,6 +379,7 @@ namespace QuanLyBanHang
                 PF002 pPrint = new PF002() { SanPham = _current };
 
                 pPrint.ShowDialog();
+                pPrint.Dispose();
             }
         }
 

@@ -312,7 +312,7 @@ namespace QuanLyBanHang
                 // The display is refreshed only if that product is the one currently selected.
                 _currentProduct = _hoaDon.GetSanPham(maSanPham);
                 _currentProduct.SoLuongTonKho += soLuongGiam;
-                if (_currentProduct.IDSanPham == (int)cboMaSanPham.SelectedValue)
+                if (_currentProduct.IDSanPham == (int?)cboMaSanPham.SelectedValue)
                 {
                     ShowThongTinSanPhamDangChon();
                 }
@@ -353,10 +353,11 @@ namespace QuanLyBanHang
                 }
             }
 
-            _ThanhTien = _TongTien - giamGiaHoaDon;
+            // The amount due is the lines' amounts (each less its product discount) less the invoice discount.
+            _ThanhTien -= giamGiaHoaDon;
 
             txtTongTien.Text = _TongTien.ToString("N0");
-            txtGiamGia.Text = giamGiaHoaDon.ToString("N0");
+            txtGiamGia.Text = (_GiamGia + giamGiaHoaDon).ToString("N0");
             txtThanhTien.Text = _ThanhTien.ToString("N0");
             // Retail pays in full, so the paid box is prefilled with the amount due.
             if (rdoBanLe.Checked)
@@ -535,8 +536,8 @@ namespace QuanLyBanHang
                 tmpHoaDon.NgayTao = UICommon.GetDateTime();
                 tmpHoaDon.NguoiTao = UICommon.CurrentUserInfo.IDNhanVien;
                 tmpHoaDon.IDNhanVien = UICommon.CurrentUserInfo.IDNhanVien;
-                // Status 1 is used only when DaTra equals TongTien; every other case gets 2.
-                if (tmpHoaDon.DaTra == tmpHoaDon.TongTien)
+                // Status 1 is used only when DaTra equals the amount due; every other case gets 2.
+                if (tmpHoaDon.DaTra == _ThanhTien)
                 {
                     tmpHoaDon.IDTrangThaiHoaDon = 1;
                 }
@@ -547,8 +548,7 @@ namespace QuanLyBanHang
                 Cache.Context.DT_HoaDon.AddObject(tmpHoaDon);
                 Cache.Context.SaveChanges();
                 // Lấy ID của hóa đơn vừa tạo
-                int maxIDHoaDon = Cache.Context.DT_HoaDon.Max(s => s.IDHoaDon);
-                int idHoaDon = int.Parse(maxIDHoaDon.ToString());
+                int idHoaDon = tmpHoaDon.IDHoaDon;
                 // Update mã hóa đơn
                 DT_HoaDon hd = Cache.Context.DT_HoaDon.Where(s => s.IDHoaDon == idHoaDon).FirstOrDefault();
                 // MaHoaDon is derived from the new ID, so it can only be set after the first
@@ -591,9 +591,10 @@ namespace QuanLyBanHang
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                UICommon.ShowMessgeString(ex.ToString(), "Lỗi");
+                // The caller rolls the whole invoice back and shows the error.
+                throw;
             }
         }
 

@@ -11,12 +11,13 @@ namespace QuanLyBanHang
             InitializeComponent();
             this._product = product;
             this._soLuongDangChon = soLuongDangChon;
+            MF006E._soLuongGiam = 0;
         }
         private DT_SanPham _product;
         private int _soLuongDangChon;
         /// <summary>
         /// Static, so the chosen amount outlives the dialog and is shared by every instance;
-        /// GetSoLuongGiam reads it after Close. Only the two buttons write it.
+        /// GetSoLuongGiam reads it after Close. Each dialog starts at 0 (closed without a button: nothing removed).
         /// </summary>
         static private int _soLuongGiam;
         static public int GetSoLuongGiam()

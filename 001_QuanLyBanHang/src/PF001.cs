@@ -27,7 +27,7 @@ namespace QuanLyBanHang
                 // selection; saving treats -1 as no status chosen.
                 cboTrangThai.SelectedValue = SanPham.IDTrangThaiSanPham ?? -1;
                 txtTenSanPham.Text = SanPham.TenSanPham;
-                txtGhiChu.Text = SanPham.MoTa;
+                txtGhiChu.Text = SanPham.GhiChu;
             }
         }
 
@@ -50,7 +50,7 @@ namespace QuanLyBanHang
                     int.TryParse(cboTrangThai.SelectedValue.ToString(),out trangThaiID) && trangThaiID != -1)
                 {
                     SanPham.IDTrangThaiSanPham = trangThaiID;
-                    SanPham.GhiChu += txtGhiChu.Text;
+                    SanPham.GhiChu = txtGhiChu.Text;
                 }
             // This runs even when nothing was changed; zero saved rows shows the failure message.
             if (_context.SaveChanges() > 0)

@@ -200,7 +200,7 @@ namespace QuanLyBanHang
 
         private void btnHoaDonSuDung_Click(object sender, EventArgs e)
         {
-            ShowChildForm(new MF009());
+            ShowChildFormHasPermission(new MF009());
         }
 
         private void btnReportDoanhThu_Click(object sender, EventArgs e)
@@ -244,7 +244,7 @@ namespace QuanLyBanHang
 
         private void btnNhapHang_Click(object sender, EventArgs e)
         {
-            ShowChildForm(new MF010());
+            ShowChildFormHasPermission(new MF010());
         }
 
         private void btnReportHoaDon_Click(object sender, EventArgs e)

@@ -90,10 +90,9 @@ namespace QuanLyBanHang
 
 							if (phanQuyen != null)
 							{
-								// Ends the whole method at the first module that already has a row
-								// for this group. Rows added for earlier modules in this run stay
-								// saved.
-								return;
+								// A module that already has a row for this group is skipped; the
+								// modules after it still get theirs.
+								continue;
 							}
 							else
 							{

@@ -130,6 +130,17 @@ namespace QuanLyBanHang.Tests
                 Drive.Call(chbxXoa, "OnClick");
                 Assert.False(XoaOfSalesOnCustomers());
                 Assert.False(CustomersDeleteEnabledForSales());
+
+                // Thêm gives the group a row for a module added later, after the modules it has rows for.
+                string ma = Unique("M");
+                using (var context = new QuanLyBanHangEntities())
+                {
+                    context.ACL_Module.AddObject(new ACL_Module { MaModule = ma, TenModule = ma });
+                    context.SaveChanges();
+                }
+                Drive.Run(frm, "tsbThem_Click");
+                using (var context = new QuanLyBanHangEntities())
+                    Assert.True(context.ACL_PhanQuyenNhomNguoiDung.Any(s => s.IDNhomNguoiDung == 3 && s.MaModule == ma));
             }
         }
 

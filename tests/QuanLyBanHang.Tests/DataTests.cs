@@ -99,6 +99,7 @@ namespace QuanLyBanHang.Tests
             Assert.All(lines, l => Assert.Equal(new[] { 1160000d, 10440000d }, new[] { l.SoTienGiam, l.SoTienPhaiTra }));
             var retailLine = context.View_HoaDon_CTHD.Single(s => s.MaHoaDon == "HD002");
             Assert.Equal(450000m - 20000m, retailLine.ThanhTienBanLe);
+            Assert.Equal(430000d, retailLine.SoTienPhaiTra);
         }
 
         [Fact]

@@ -26,6 +26,14 @@ namespace QuanLyBanHang.Tests
                 Assert.True(customers.CanAdd);
                 Assert.False(customers.CanDelete);
                 Assert.False(new Screen("MF002").PermissionForUser());
+                // The menu refuses goods receipt to sales, and the used invoices to a group given no rights yet.
+                using (var menu = new frmMainMenu())
+                {
+                    Assert.Single(Drive.Closing(() => Drive.Call(menu, "btnNhapHang_Click")));
+                    UICommon.CurrentUserInfo = new ACL_TaiKhoan { IDNhomNguoiDung = 4 };
+                    Assert.Single(Drive.Closing(() => Drive.Call(menu, "btnHoaDonSuDung_Click")));
+                    Assert.Empty(menu.MdiChildren);
+                }
             }
             finally
             {

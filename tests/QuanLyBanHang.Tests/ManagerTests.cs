@@ -172,6 +172,7 @@ namespace QuanLyBanHang.Tests
                 Drive.Get<IXLATODoubleInput>(frm, "txtGiaNhap").Value = 70000;
                 Drive.Get<IXLATODoubleInput>(frm, "txtGiaLe").Value = 99000;
                 Drive.Get<IXLATODoubleInput>(frm, "txtGiaSi").Value = 90000;
+                Drive.Get<IXLATOTextBox>(frm, "txtMoTa").Text = "Mô tả";
                 // The picture opens the file dialog (which starts in the desktop folder a desktop session has);
                 // the user types the file's path and presses Open.
                 Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop, Environment.SpecialFolderOption.DoNotVerify));
@@ -194,28 +195,40 @@ namespace QuanLyBanHang.Tests
                 Assert.Equal(sp.MaSanPham, Drive.Get<IXLATOTextBox>(frm, "txtMaSanPham").Text);
                 Assert.Equal(sp.MaSanPham, Drive.Get<DSBarCode.IXLATOBarCodeCtrl>(frm, "ixlatoBarCodeCtrl1").BarCode);
 
-                List<string> opened = Drive.Closing(() => Drive.Call(frm, "_btnCapNhatTrangThai_Click"), DialogResult.OK, f =>
+                // A customer's edit left unsaved in another screen is not saved with the status; the note box
+                // shows the note, and saved untouched leaves it as it was.
+                DT_KhachHang kh = Cache.Context.DT_KhachHang.First();
+                string diaChi = kh.DiaChi;
+                kh.DiaChi = diaChi + " (sửa)";
+                foreach (string ghiChu in new[] { "Ngừng nhập", null })
                 {
-                    if (!(f is PF001)) return;
-                    Drive.Get<IXLATOCombobox>(f, "cboTrangThai").SelectedValue = 4;
-                    Drive.Get<IXLATOTextBox>(f, "txtGhiChu").Text = "Ngừng nhập";
-                    Drive.Call(f, "btnCapNhat_Click");
-                });
-                Assert.Single(opened, s => s.Contains("MessageBox"));
+                    List<string> opened = Drive.Closing(() => Drive.Call(frm, "_btnCapNhatTrangThai_Click"), DialogResult.OK, f =>
+                    {
+                        if (!(f is PF001)) return;
+                        Drive.Get<IXLATOCombobox>(f, "cboTrangThai").SelectedValue = ghiChu == null ? 4 : 5;
+                        if (ghiChu != null) Drive.Get<IXLATOTextBox>(f, "txtGhiChu").Text = ghiChu;
+                        Drive.Call(f, "btnCapNhat_Click");
+                    });
+                    Assert.Single(opened, s => s.Contains("MessageBox"));
+                }
+                using (var context = new QuanLyBanHangEntities())
+                    Assert.Equal(diaChi, context.DT_KhachHang.First(s => s.IDKhachHang == kh.IDKhachHang).DiaChi);
+                Cache.Context.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, kh);
+                List<string> printed;
 
-                opened = Drive.Closing(() => Drive.Call(frm, "_btnInMaVach_Click"), DialogResult.Cancel, f =>
+                printed = Drive.Closing(() => Drive.Call(frm, "_btnInMaVach_Click"), DialogResult.Cancel, f =>
                 {
                     if (f is PF002)
                         Drive.Call(f, "btnIn_Click");
                 });
-                Assert.DoesNotContain(opened, s => s.Contains("MessageBox"));
-                Assert.Contains("DialogForm", opened);    // the print dialog (no printer here), reached without error
+                Assert.DoesNotContain(printed, s => s.Contains("MessageBox"));
+                Assert.Contains("DialogForm", printed);    // the print dialog (no printer here), reached without error
             }
             using (var context = new QuanLyBanHangEntities())
             {
                 DT_SanPham saved = context.DT_SanPham.Single(s => s.TenSanPham == ten);
                 Assert.Equal(4, saved.IDTrangThaiSanPham);
-                Assert.EndsWith("Ngừng nhập", saved.GhiChu);
+                Assert.Equal("Ngừng nhập", saved.GhiChu);
             }
         }
 
@@ -251,6 +264,10 @@ namespace QuanLyBanHang.Tests
                 Assert.Equal(3, Drive.Get<IXLATOCombobox>(frm, "cboPhongBan").SelectedValue);
                 Assert.Empty(Drive.Run(frm, "tsbLuu_Click"));
 
+                // As for products, an edit left unsaved elsewhere is not saved with the status.
+                DT_KhachHang kh = Cache.Context.DT_KhachHang.First();
+                string diaChi = kh.DiaChi;
+                kh.DiaChi = diaChi + " (sửa)";
                 Drive.Closing(() => Drive.Call(frm, "_btnCapNhatTrangThai_Click"), DialogResult.OK, f =>
                 {
                     if (!(f is PF003)) return;
@@ -259,6 +276,16 @@ namespace QuanLyBanHang.Tests
                     Drive.Call(f, "btnCapNhat_Click");
                 });
                 Assert.Equal("Tạm nghỉ", frm.Controls.Find("lblTrangThai", true)[0].Text);
+                using (var context = new QuanLyBanHangEntities())
+                    Assert.Equal(diaChi, context.DT_KhachHang.First(s => s.IDKhachHang == kh.IDKhachHang).DiaChi);
+                Cache.Context.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, kh);
+
+                // Opened again and closed without a choice, the pickers leave the fields as the user set them.
+                string[] combos = { "cboDanToc", "cboTonGiao", "cboPhongBan" };
+                foreach (string cbo in combos)
+                    Drive.Get<IXLATOCombobox>(frm, cbo).SelectedValue = 1;
+                Drive.Closing(() => { Drive.Call(frm, "btnDanToc_Click"); Drive.Call(frm, "btnTonGiao_Click"); Drive.Call(frm, "btnPhongBan_Click"); });
+                Assert.All(combos, cbo => Assert.Equal(1, Drive.Get<IXLATOCombobox>(frm, cbo).SelectedValue));
             }
             using (var context = new QuanLyBanHangEntities())
             {

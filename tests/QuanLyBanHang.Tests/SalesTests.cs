@@ -31,12 +31,12 @@ namespace QuanLyBanHang.Tests
             return frm;
         }
 
-        /// <summary>Hủy chọn on the product's line of the grid; MF006E's Đồng ý takes one back.</summary>
-        static void HuyChon(MF006A frm, string maSanPham)
+        /// <summary>Hủy chọn on the product's line of the grid; MF006E's Đồng ý takes one back, its close box none.</summary>
+        static void HuyChon(MF006A frm, string maSanPham, bool dongY = true)
         {
             var dgv = Drive.Get<DataGridView>(frm, "dgvSanPham");
             int row = dgv.Rows.Cast<DataGridViewRow>().First(r => r.Cells["colMaSanPham"].Value.ToString() == maSanPham).Index;
-            Drive.Closing(() => Drive.Pick(frm, "dgvSanPham", "dgvSanPham_CellClick", 9, row), DialogResult.OK, f => { if (f is MF006E) Drive.Call(f, "btnDongY_Click"); });
+            Drive.Closing(() => Drive.Pick(frm, "dgvSanPham", "dgvSanPham_CellClick", 9, row), DialogResult.OK, f => { if (f is MF006E && dongY) Drive.Call(f, "btnDongY_Click"); });
         }
 
         static int LastInvoiceId()
@@ -56,13 +56,16 @@ namespace QuanLyBanHang.Tests
         {
             Drive.SignIn("admin");
             // The form lowers the stock of the products held by the shared context.
-            DT_SanPham sp3 = Cache.Context.DT_SanPham.First(s => s.IDSanPham == 3), sp1 = Cache.Context.DT_SanPham.First(s => s.IDSanPham == 1);
+            DT_SanPham sp3 = Cache.Context.DT_SanPham.First(s => s.IDSanPham == 3), sp1 = Cache.Context.DT_SanPham.First(s => s.IDSanPham == 1),
+                sp2 = Cache.Context.DT_SanPham.First(s => s.IDSanPham == 2);
             int before3 = sp3.SoLuongTonKho.Value, before1 = sp1.SoLuongTonKho.Value;
-            decimal total = 2 * sp3.GiaBanLe.Value + sp1.GiaBanLe.Value, thanhTien;
-            using (MF006A frm = NewSale(false, null, 3, 3, 1, 1))
+            // Product 2 has a 20 000 product discount in the current programme.
+            decimal total = 2 * sp3.GiaBanLe.Value + sp1.GiaBanLe.Value + sp2.GiaBanLe.Value, thanhTien;
+            using (MF006A frm = NewSale(false, null, 3, 3, 1, 1, 2, 1))
             {
-                // One of the three goes back.
+                // One of the three goes back; Hủy chọn closed with no choice takes none.
                 HuyChon(frm, "0100003");
+                HuyChon(frm, "0100003", false);
                 Assert.Equal(total.ToString("N0"), Drive.Get<Control>(frm, "txtTongTien").Text);
                 // The total reaches a discount tier of the current programme.
                 thanhTien = decimal.Parse(Drive.Get<Control>(frm, "txtThanhTien").Text, System.Globalization.NumberStyles.Number);
@@ -88,12 +91,16 @@ namespace QuanLyBanHang.Tests
                 Assert.Equal("HD" + id.ToString().PadLeft(3, '0'), hd.MaHoaDon);
                 Assert.Equal(2, hd.IDLoaiHoaDon);
                 Assert.Equal(total, hd.TongTien);
+                // Paid in full: the total less the product discount and the tier's percentage.
+                decimal heSo = (decimal)context.KM_GiamGiaHoaDon.First(s => s.IDGiamGiaHoaDon == hd.IDGiamGiaHoaDon).HeSoGiamGia.Value;
+                Assert.Equal(total - 20000m - total * heSo / 100, hd.DaTra);
                 Assert.Equal(thanhTien, hd.DaTra);
-                Assert.NotNull(hd.IDGiamGiaHoaDon);
+                Assert.Equal(1, hd.IDTrangThaiHoaDon);
                 var lines = context.DT_ChiTietHoaDon.Where(s => s.IDHoaDon == id).OrderBy(s => s.IDSanPhan).ToList();
-                Assert.Equal(new int?[] { 1, 3 }, lines.Select(s => s.IDSanPhan));
-                Assert.Equal(new int?[] { 1, 2 }, lines.Select(s => s.SoLuong));
-                Assert.Equal(new decimal?[] { sp1.GiaBanLe, sp3.GiaBanLe }, lines.Select(s => s.GiaSanPham));
+                Assert.Equal(new int?[] { 1, 2, 3 }, lines.Select(s => s.IDSanPhan));
+                Assert.Equal(new int?[] { 1, 1, 2 }, lines.Select(s => s.SoLuong));
+                Assert.Equal(new decimal?[] { sp1.GiaBanLe, sp2.GiaBanLe, sp3.GiaBanLe }, lines.Select(s => s.GiaSanPham));
+                Assert.Equal(new decimal?[] { 0, 20000, 0 }, lines.Select(s => s.GiamGia));
             }
             Assert.Equal(before3 - 2, Stock(3));
             Assert.Equal(before1 - 1, Stock(1));

@@ -43,6 +43,10 @@ namespace QuanLyBanHang.Tests
                 Assert.Null(UICommon.CurrentUserInfo);
                 Assert.Equal("Gợi ý mật khẩu: " + hint, Drive.Get<Control>(frm, "lblReminder").Text);
             }
+            // Only the database's accounts sign in.
+            Login("root", "<PASSWORD>", out dialogs).Dispose();
+            Assert.Equal(1, dialogs);
+            Assert.Null(UICommon.CurrentUserInfo);
         }
 
         [Fact]

@@ -163,24 +163,6 @@ namespace QuanLyBanHang.SystemForms
                 return;
             }
 
-            ACL_TaiKhoan tk = new ACL_TaiKhoan()
-            {
-                IDTaiKhoan = 0,
-                TenDangNhap = "root",
-                MatKhau = "<PASSWORD>",
-                IDNhomNguoiDung = 1
-            };
-
-            if(txtUserName.Text == tk.TenDangNhap)
-            {
-                if (txtPassword.Text == tk.MatKhau)
-                {
-                    UICommon.CurrentUserInfo = tk;
-                    Close();
-                    return;
-                }
-            }
-
             try
             {
                 var q = (from tk1 in Cache.Context.ACL_TaiKhoan

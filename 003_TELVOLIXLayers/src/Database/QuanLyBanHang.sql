@@ -364,7 +364,8 @@ join "DT_NhaCungCap" ncc on ncc."IDNhaCungCap" = dh."IDNhaCungCap"
 where dh."TongTien" - dh."SoTienTamUng" > 0;
 
 -- One row per invoice: the seller, the invoice and its customer (none for a walk-in sale, then blank).
--- ConLai = what is still owed: TongTien less the invoice discount (KM_GiamGiaHoaDon.HeSoGiamGia %) less DaTra.
+-- ConLai = what is still owed: TongTien less the invoice discount (KM_GiamGiaHoaDon.HeSoGiamGia %), the lines'
+-- product discounts and DaTra.
 create view "View_ThongKeDoanhThu" as
 select coalesce(nv."IDNhanVien", 0) as "IDNhanVien", coalesce(nv."MaNhanVien", '') as "MaNhanVien",
        concat_ws(' ', nv."HoVaTenDem", nv."TenNhanVien") as "HoTenNhanVien",
@@ -373,7 +374,7 @@ select coalesce(nv."IDNhanVien", 0) as "IDNhanVien", coalesce(nv."MaNhanVien", '
        hd."IDHoaDon", coalesce(hd."MaHoaDon", '') as "MaHoaDon",
        coalesce(hd."TongTien", 0) as "TongTien", coalesce(hd."DaTra", 0) as "DaTra",
        coalesce(hd."TongTien", 0) - round(coalesce(hd."TongTien", 0) * coalesce(gg."HeSoGiamGia", 0)::numeric / 100, 2)
-           - coalesce(hd."DaTra", 0) as "ConLai",
+           - (select coalesce(sum(c."GiamGia"), 0) from "DT_ChiTietHoaDon" c where c."IDHoaDon" = hd."IDHoaDon") - coalesce(hd."DaTra", 0) as "ConLai",
        coalesce(hd."NgayTao", '1900-01-01') as "NgayTao",
        coalesce(kh."IDKhachHang", 0) as "IDKhachHang", coalesce(kh."MaKhachHang", '') as "MaKhachHang",
        concat_ws(' ', kh."HoDem", kh."Ten") as "HoTenKhachHang",
@@ -385,7 +386,7 @@ left join "KM_GiamGiaHoaDon" gg on gg."IDGiamGiaHoaDon" = hd."IDGiamGiaHoaDon";
 
 -- One row per invoice line, with seller, customer and product. ThanhTienBanLe/BanSi = quantity x the product's
 -- retail/wholesale price less the line discount; SoTienGiam = the invoice discount (TongTien x HeSoGiamGia %);
--- SoTienPhaiTra = TongTien - SoTienGiam.
+-- SoTienPhaiTra = TongTien - SoTienGiam - the lines' discounts; ConLai as in View_ThongKeDoanhThu.
 create view "View_HoaDon_CTHD" as
 select coalesce(nv."IDNhanVien", 0) as "IDNhanVien", coalesce(nv."MaNhanVien", '') as "MaNhanVien",
        concat_ws(' ', nv."HoVaTenDem", nv."TenNhanVien") as "HoTenNhanVien",
@@ -394,7 +395,7 @@ select coalesce(nv."IDNhanVien", 0) as "IDNhanVien", coalesce(nv."MaNhanVien", '
        hd."IDHoaDon", coalesce(hd."MaHoaDon", '') as "MaHoaDon",
        coalesce(hd."TongTien", 0) as "TongTien", coalesce(hd."DaTra", 0) as "DaTra",
        coalesce(hd."TongTien", 0) - round(coalesce(hd."TongTien", 0) * coalesce(gg."HeSoGiamGia", 0)::numeric / 100, 2)
-           - coalesce(hd."DaTra", 0) as "ConLai",
+           - (select coalesce(sum(c."GiamGia"), 0) from "DT_ChiTietHoaDon" c where c."IDHoaDon" = hd."IDHoaDon") - coalesce(hd."DaTra", 0) as "ConLai",
        coalesce(hd."NgayTao", '1900-01-01') as "NgayTao",
        coalesce(ct."SoLuong", 0) as "SoLuong", coalesce(ct."GiaSanPham", 0) as "GiaSanPham", coalesce(ct."GiamGia", 0) as "GiamGia",
        ct."IDChiTietHoaDon",
@@ -407,7 +408,7 @@ select coalesce(nv."IDNhanVien", 0) as "IDNhanVien", coalesce(nv."MaNhanVien", '
        coalesce(ct."SoLuong", 0) * coalesce(sp."GiaBanSi", 0) - coalesce(ct."GiamGia", 0) as "ThanhTienBanSi",
        coalesce(sp."GiaBanLe", 0) as "GiaBanLe", coalesce(sp."GiaBanSi", 0) as "GiaBanSi",
        (coalesce(hd."TongTien", 0) * coalesce(gg."HeSoGiamGia", 0) / 100)::double precision as "SoTienGiam",
-       (coalesce(hd."TongTien", 0) * (1 - coalesce(gg."HeSoGiamGia", 0) / 100))::double precision as "SoTienPhaiTra"
+       (coalesce(hd."TongTien", 0) * (1 - coalesce(gg."HeSoGiamGia", 0) / 100) - (select coalesce(sum(c."GiamGia"), 0) from "DT_ChiTietHoaDon" c where c."IDHoaDon" = hd."IDHoaDon"))::double precision as "SoTienPhaiTra"
 from "DT_HoaDon" hd
 join "DT_ChiTietHoaDon" ct on ct."IDHoaDon" = hd."IDHoaDon"
 left join "DT_NhanVien" nv on nv."IDNhanVien" = hd."IDNhanVien"
@@ -551,7 +552,7 @@ insert into "DT_ChiTietDonHang" ("IDChiTietDonHang", "IDDonDatHang", "IDSanPham"
 insert into "DT_HoaDon" ("IDHoaDon", "MaHoaDon", "IDLoaiHoaDon", "TongTien", "DaTra", "IDDoiTac", "IDGiamGiaHoaDon",
     "IDNhanVien", "IDTrangThaiHoaDon", "NguoiTao", "NgayTao") values
     (1, 'HD001', 1, 11600000, 8000000, 1, 1, 2, 2, 2, now() - interval '1 day'),
-    (2, 'HD002', 2, 450000, 450000, null, null, 2, 1, 2, now() - interval '3 hours');
+    (2, 'HD002', 2, 450000, 430000, null, null, 2, 1, 2, now() - interval '3 hours');
 insert into "DT_ChiTietHoaDon" ("IDChiTietHoaDon", "IDHoaDon", "IDSanPhan", "SoLuong", "GiaSanPham", "GiamGia", "NguoiTao", "NgayTao") values
     (1, 1, 1, 3, 3400000, 0, 2, now() - interval '1 day'),
     (2, 1, 3, 5, 280000, 0, 2, now() - interval '1 day'),

@@ -119,7 +119,7 @@ namespace TELVOLIX.Layers.Presentations.FormBase
         [Category("My Properties"), DefaultValue(true)]
         public bool VisibleSearchControl
         {
-            get { return tscbxTimKiem.Visible = tslblTimKiem.Visible = tsbTimKiem.Visible; }
+            get { return tsbTimKiem.Visible; }
             // The search label, box and button are always shown or hidden together.
             set { tscbxTimKiem.Visible = tslblTimKiem.Visible = tsbTimKiem.Visible = value; }
         }
@@ -310,6 +310,7 @@ namespace TELVOLIX.Layers.Presentations.FormBase
         {
             RollBack();
             _hasChanged = false;
+            tsbCancel.Enabled = false;
             pnlChiTiet.Enabled = false;
             tsbLuu.Enabled = false;
         }
@@ -346,6 +347,7 @@ namespace TELVOLIX.Layers.Presentations.FormBase
                     tsbLuu.Enabled = true;
                     _hasChanged = true;
                 }
+                _frmImportExcel.Dispose();
             }
             catch (Exception ex)
             {
@@ -358,6 +360,7 @@ namespace TELVOLIX.Layers.Presentations.FormBase
             {
                 frmExportExcel _frmExpotrExcel = new frmExportExcel(sheetName,dgv);
                 _frmExpotrExcel.ShowDialog();
+                _frmExpotrExcel.Dispose();
             }
             catch (Exception ex)
             {
@@ -370,6 +373,7 @@ namespace TELVOLIX.Layers.Presentations.FormBase
             {
                 frmExportExcel _frmExpotrExcel = new frmExportExcel(dgv);
                 _frmExpotrExcel.ShowDialog();
+                _frmExpotrExcel.Dispose();
             }
             catch (Exception ex)
             {

@@ -36,6 +36,19 @@ namespace QuanLyBanHang.Tests
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
+        /// <summary>Runs a status update while a customer's edit is left unsaved in the shared context (another
+        /// screen); the edit must not be saved with the status. It is dropped afterwards.</summary>
+        static void WithCustomerEditLeftUnsaved(Action statusUpdate)
+        {
+            DT_KhachHang kh = Cache.Context.DT_KhachHang.First();
+            string diaChi = kh.DiaChi;
+            kh.DiaChi = diaChi + " (sửa)";
+            statusUpdate();
+            using (var context = new QuanLyBanHangEntities())
+                Assert.Equal(diaChi, context.DT_KhachHang.First(s => s.IDKhachHang == kh.IDKhachHang).DiaChi);
+            Cache.Context.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, kh);
+        }
+
         static int RowOf(Form picker, string grid, Func<object, bool> match)
         {
             var dgv = Drive.Get<DataGridView>(picker, grid);
@@ -195,28 +208,23 @@ namespace QuanLyBanHang.Tests
                 Assert.Equal(sp.MaSanPham, Drive.Get<IXLATOTextBox>(frm, "txtMaSanPham").Text);
                 Assert.Equal(sp.MaSanPham, Drive.Get<DSBarCode.IXLATOBarCodeCtrl>(frm, "ixlatoBarCodeCtrl1").BarCode);
 
-                // A customer's edit left unsaved in another screen is not saved with the status; the note box
-                // shows the note, and saved untouched leaves it as it was.
-                DT_KhachHang kh = Cache.Context.DT_KhachHang.First();
-                string diaChi = kh.DiaChi;
-                kh.DiaChi = diaChi + " (sửa)";
-                foreach (string ghiChu in new[] { "Ngừng nhập", null })
+                // The note box shows the note, and saved untouched leaves it as it was.
+                WithCustomerEditLeftUnsaved(() =>
                 {
-                    List<string> opened = Drive.Closing(() => Drive.Call(frm, "_btnCapNhatTrangThai_Click"), DialogResult.OK, f =>
+                    foreach (string ghiChu in new[] { "Ngừng nhập", null })
                     {
-                        if (!(f is PF001)) return;
-                        Drive.Get<IXLATOCombobox>(f, "cboTrangThai").SelectedValue = ghiChu == null ? 4 : 5;
-                        if (ghiChu != null) Drive.Get<IXLATOTextBox>(f, "txtGhiChu").Text = ghiChu;
-                        Drive.Call(f, "btnCapNhat_Click");
-                    });
-                    Assert.Single(opened, s => s.Contains("MessageBox"));
-                }
-                using (var context = new QuanLyBanHangEntities())
-                    Assert.Equal(diaChi, context.DT_KhachHang.First(s => s.IDKhachHang == kh.IDKhachHang).DiaChi);
-                Cache.Context.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, kh);
-                List<string> printed;
+                        List<string> opened = Drive.Closing(() => Drive.Call(frm, "_btnCapNhatTrangThai_Click"), DialogResult.OK, f =>
+                        {
+                            if (!(f is PF001)) return;
+                            Drive.Get<IXLATOCombobox>(f, "cboTrangThai").SelectedValue = ghiChu == null ? 4 : 5;
+                            if (ghiChu != null) Drive.Get<IXLATOTextBox>(f, "txtGhiChu").Text = ghiChu;
+                            Drive.Call(f, "btnCapNhat_Click");
+                        });
+                        Assert.Single(opened, s => s.Contains("MessageBox"));
+                    }
+                });
 
-                printed = Drive.Closing(() => Drive.Call(frm, "_btnInMaVach_Click"), DialogResult.Cancel, f =>
+                List<string> printed = Drive.Closing(() => Drive.Call(frm, "_btnInMaVach_Click"), DialogResult.Cancel, f =>
                 {
                     if (f is PF002)
                         Drive.Call(f, "btnIn_Click");
@@ -264,21 +272,14 @@ namespace QuanLyBanHang.Tests
                 Assert.Equal(3, Drive.Get<IXLATOCombobox>(frm, "cboPhongBan").SelectedValue);
                 Assert.Empty(Drive.Run(frm, "tsbLuu_Click"));
 
-                // As for products, an edit left unsaved elsewhere is not saved with the status.
-                DT_KhachHang kh = Cache.Context.DT_KhachHang.First();
-                string diaChi = kh.DiaChi;
-                kh.DiaChi = diaChi + " (sửa)";
-                Drive.Closing(() => Drive.Call(frm, "_btnCapNhatTrangThai_Click"), DialogResult.OK, f =>
+                WithCustomerEditLeftUnsaved(() => Drive.Closing(() => Drive.Call(frm, "_btnCapNhatTrangThai_Click"), DialogResult.OK, f =>
                 {
                     if (!(f is PF003)) return;
                     Drive.Get<IXLATOCombobox>(f, "cboTrangThai").SelectedValue = 2;
                     Drive.Get<IXLATOTextBox>(f, "txtGhiChu").Text = "Nghỉ phép";
                     Drive.Call(f, "btnCapNhat_Click");
-                });
+                }));
                 Assert.Equal("Tạm nghỉ", frm.Controls.Find("lblTrangThai", true)[0].Text);
-                using (var context = new QuanLyBanHangEntities())
-                    Assert.Equal(diaChi, context.DT_KhachHang.First(s => s.IDKhachHang == kh.IDKhachHang).DiaChi);
-                Cache.Context.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, kh);
 
                 // Opened again and closed without a choice, the pickers leave the fields as the user set them.
                 string[] combos = { "cboDanToc", "cboTonGiao", "cboPhongBan" };

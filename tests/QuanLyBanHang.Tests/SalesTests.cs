@@ -91,6 +91,7 @@ namespace QuanLyBanHang.Tests
                 Assert.Equal("HD" + id.ToString().PadLeft(3, '0'), hd.MaHoaDon);
                 Assert.Equal(2, hd.IDLoaiHoaDon);
                 Assert.Equal(total, hd.TongTien);
+                Assert.NotNull(hd.IDGiamGiaHoaDon);
                 // Paid in full: the total less the product discount and the tier's percentage.
                 decimal heSo = (decimal)context.KM_GiamGiaHoaDon.First(s => s.IDGiamGiaHoaDon == hd.IDGiamGiaHoaDon).HeSoGiamGia.Value;
                 Assert.Equal(total - 20000m - total * heSo / 100, hd.DaTra);

@@ -374,7 +374,7 @@ select coalesce(nv."IDNhanVien", 0) as "IDNhanVien", coalesce(nv."MaNhanVien", '
        hd."IDHoaDon", coalesce(hd."MaHoaDon", '') as "MaHoaDon",
        coalesce(hd."TongTien", 0) as "TongTien", coalesce(hd."DaTra", 0) as "DaTra",
        coalesce(hd."TongTien", 0) - round(coalesce(hd."TongTien", 0) * coalesce(gg."HeSoGiamGia", 0)::numeric / 100, 2)
-           - (select coalesce(sum(c."GiamGia"), 0) from "DT_ChiTietHoaDon" c where c."IDHoaDon" = hd."IDHoaDon") - coalesce(hd."DaTra", 0) as "ConLai",
+           - coalesce(cg."GiamGia", 0) - coalesce(hd."DaTra", 0) as "ConLai",
        coalesce(hd."NgayTao", '1900-01-01') as "NgayTao",
        coalesce(kh."IDKhachHang", 0) as "IDKhachHang", coalesce(kh."MaKhachHang", '') as "MaKhachHang",
        concat_ws(' ', kh."HoDem", kh."Ten") as "HoTenKhachHang",
@@ -382,7 +382,8 @@ select coalesce(nv."IDNhanVien", 0) as "IDNhanVien", coalesce(nv."MaNhanVien", '
 from "DT_HoaDon" hd
 left join "DT_NhanVien" nv on nv."IDNhanVien" = hd."IDNhanVien"
 left join "DT_KhachHang" kh on kh."IDKhachHang" = hd."IDDoiTac"
-left join "KM_GiamGiaHoaDon" gg on gg."IDGiamGiaHoaDon" = hd."IDGiamGiaHoaDon";
+left join "KM_GiamGiaHoaDon" gg on gg."IDGiamGiaHoaDon" = hd."IDGiamGiaHoaDon"
+left join (select "IDHoaDon", sum("GiamGia") as "GiamGia" from "DT_ChiTietHoaDon" group by "IDHoaDon") cg on cg."IDHoaDon" = hd."IDHoaDon";
 
 -- One row per invoice line, with seller, customer and product. ThanhTienBanLe/BanSi = quantity x the product's
 -- retail/wholesale price less the line discount; SoTienGiam = the invoice discount (TongTien x HeSoGiamGia %);
@@ -395,7 +396,7 @@ select coalesce(nv."IDNhanVien", 0) as "IDNhanVien", coalesce(nv."MaNhanVien", '
        hd."IDHoaDon", coalesce(hd."MaHoaDon", '') as "MaHoaDon",
        coalesce(hd."TongTien", 0) as "TongTien", coalesce(hd."DaTra", 0) as "DaTra",
        coalesce(hd."TongTien", 0) - round(coalesce(hd."TongTien", 0) * coalesce(gg."HeSoGiamGia", 0)::numeric / 100, 2)
-           - (select coalesce(sum(c."GiamGia"), 0) from "DT_ChiTietHoaDon" c where c."IDHoaDon" = hd."IDHoaDon") - coalesce(hd."DaTra", 0) as "ConLai",
+           - coalesce(cg."GiamGia", 0) - coalesce(hd."DaTra", 0) as "ConLai",
        coalesce(hd."NgayTao", '1900-01-01') as "NgayTao",
        coalesce(ct."SoLuong", 0) as "SoLuong", coalesce(ct."GiaSanPham", 0) as "GiaSanPham", coalesce(ct."GiamGia", 0) as "GiamGia",
        ct."IDChiTietHoaDon",
@@ -408,13 +409,14 @@ select coalesce(nv."IDNhanVien", 0) as "IDNhanVien", coalesce(nv."MaNhanVien", '
        coalesce(ct."SoLuong", 0) * coalesce(sp."GiaBanSi", 0) - coalesce(ct."GiamGia", 0) as "ThanhTienBanSi",
        coalesce(sp."GiaBanLe", 0) as "GiaBanLe", coalesce(sp."GiaBanSi", 0) as "GiaBanSi",
        (coalesce(hd."TongTien", 0) * coalesce(gg."HeSoGiamGia", 0) / 100)::double precision as "SoTienGiam",
-       (coalesce(hd."TongTien", 0) * (1 - coalesce(gg."HeSoGiamGia", 0) / 100) - (select coalesce(sum(c."GiamGia"), 0) from "DT_ChiTietHoaDon" c where c."IDHoaDon" = hd."IDHoaDon"))::double precision as "SoTienPhaiTra"
+       (coalesce(hd."TongTien", 0) * (1 - coalesce(gg."HeSoGiamGia", 0) / 100) - coalesce(cg."GiamGia", 0))::double precision as "SoTienPhaiTra"
 from "DT_HoaDon" hd
 join "DT_ChiTietHoaDon" ct on ct."IDHoaDon" = hd."IDHoaDon"
 left join "DT_NhanVien" nv on nv."IDNhanVien" = hd."IDNhanVien"
 left join "DT_KhachHang" kh on kh."IDKhachHang" = hd."IDDoiTac"
 left join "DT_SanPham" sp on sp."IDSanPham" = ct."IDSanPhan"
-left join "KM_GiamGiaHoaDon" gg on gg."IDGiamGiaHoaDon" = hd."IDGiamGiaHoaDon";
+left join "KM_GiamGiaHoaDon" gg on gg."IDGiamGiaHoaDon" = hd."IDGiamGiaHoaDon"
+left join (select "IDHoaDon", sum("GiamGia") as "GiamGia" from "DT_ChiTietHoaDon" group by "IDHoaDon") cg on cg."IDHoaDon" = hd."IDHoaDon";
 
 -- ===================================================================== rows the program takes for granted
 

@@ -848,11 +848,11 @@ namespace TELVOLIX.Layers.DataAccessLayers {
                 {
                     // Staff records get validation only. Unlike customers, suppliers and products,
                     // they have no creator or date stamping here.
-                    TELVOLIX.Layers.DataAccessLayers.DT_NhanVien customer = (TELVOLIX.Layers.DataAccessLayers.DT_NhanVien)stateEntry.Entity;                       
+                    TELVOLIX.Layers.DataAccessLayers.DT_NhanVien employee = (TELVOLIX.Layers.DataAccessLayers.DT_NhanVien)stateEntry.Entity;                       
                     // Validate data
                     Validators.DT_NhanVienValidator validator = new TELVOLIX.Layers.DataAccessLayers.Validators.DT_NhanVienValidator();
 
-                    FluentValidation.Results.ValidationResult validationResult = validator.Validate(customer);
+                    FluentValidation.Results.ValidationResult validationResult = validator.Validate(employee);
                     _validationSucceeded = validationResult.IsValid;
                     _failures = validationResult.Errors;
 
@@ -861,11 +861,11 @@ namespace TELVOLIX.Layers.DataAccessLayers {
 //==============ACL_Module
                 if (stateEntry.Entity is ACL_Module)
                 {
-                    TELVOLIX.Layers.DataAccessLayers.ACL_Module customer = (TELVOLIX.Layers.DataAccessLayers.ACL_Module)stateEntry.Entity;                       
+                    TELVOLIX.Layers.DataAccessLayers.ACL_Module module = (TELVOLIX.Layers.DataAccessLayers.ACL_Module)stateEntry.Entity;                       
                     // Validate data
                     Validators.ACL_ModuleValidator validator = new TELVOLIX.Layers.DataAccessLayers.Validators.ACL_ModuleValidator();
 
-                    FluentValidation.Results.ValidationResult validationResult = validator.Validate(customer);
+                    FluentValidation.Results.ValidationResult validationResult = validator.Validate(module);
                     _validationSucceeded = validationResult.IsValid;
                     _failures = validationResult.Errors;
                 }
@@ -873,11 +873,11 @@ namespace TELVOLIX.Layers.DataAccessLayers {
 //==============ACL_NhomNguoiDung
                 if (stateEntry.Entity is ACL_NhomNguoiDung)
                 {
-                    TELVOLIX.Layers.DataAccessLayers.ACL_NhomNguoiDung customer = (TELVOLIX.Layers.DataAccessLayers.ACL_NhomNguoiDung)stateEntry.Entity;                       
+                    TELVOLIX.Layers.DataAccessLayers.ACL_NhomNguoiDung userGroup = (TELVOLIX.Layers.DataAccessLayers.ACL_NhomNguoiDung)stateEntry.Entity;                       
                     // Validate data
                     Validators.ACL_NhomNguoiDungValidator validator = new TELVOLIX.Layers.DataAccessLayers.Validators.ACL_NhomNguoiDungValidator();
 
-                    FluentValidation.Results.ValidationResult validationResult = validator.Validate(customer);
+                    FluentValidation.Results.ValidationResult validationResult = validator.Validate(userGroup);
                     _validationSucceeded = validationResult.IsValid;
                     _failures = validationResult.Errors;
 
@@ -886,11 +886,11 @@ namespace TELVOLIX.Layers.DataAccessLayers {
 //==============ACL_PhanQuyenNhomNguoiDung
                 if (stateEntry.Entity is ACL_PhanQuyenNhomNguoiDung)
                 {
-                    TELVOLIX.Layers.DataAccessLayers.ACL_PhanQuyenNhomNguoiDung customer = (TELVOLIX.Layers.DataAccessLayers.ACL_PhanQuyenNhomNguoiDung)stateEntry.Entity;                       
+                    TELVOLIX.Layers.DataAccessLayers.ACL_PhanQuyenNhomNguoiDung groupRight = (TELVOLIX.Layers.DataAccessLayers.ACL_PhanQuyenNhomNguoiDung)stateEntry.Entity;                       
                     // Validate data
                     Validators.ACL_PhanQuyenNhomNguoiDungValidator validator = new TELVOLIX.Layers.DataAccessLayers.Validators.ACL_PhanQuyenNhomNguoiDungValidator();
 
-                    FluentValidation.Results.ValidationResult validationResult = validator.Validate(customer);
+                    FluentValidation.Results.ValidationResult validationResult = validator.Validate(groupRight);
                     _validationSucceeded = validationResult.IsValid;
                     _failures = validationResult.Errors;
                 }
@@ -898,11 +898,11 @@ namespace TELVOLIX.Layers.DataAccessLayers {
 //==============DM_ChucVu
                 if (stateEntry.Entity is DM_ChucVu)
                 {
-                    TELVOLIX.Layers.DataAccessLayers.DM_ChucVu customer = (TELVOLIX.Layers.DataAccessLayers.DM_ChucVu)stateEntry.Entity;                       
+                    TELVOLIX.Layers.DataAccessLayers.DM_ChucVu position = (TELVOLIX.Layers.DataAccessLayers.DM_ChucVu)stateEntry.Entity;                       
                     // Validate data
                     Validators.DM_ChucVuValidator validator = new TELVOLIX.Layers.DataAccessLayers.Validators.DM_ChucVuValidator();
 
-                    FluentValidation.Results.ValidationResult validationResult = validator.Validate(customer);
+                    FluentValidation.Results.ValidationResult validationResult = validator.Validate(position);
                     _validationSucceeded = validationResult.IsValid;
                     _failures = validationResult.Errors;
 
@@ -912,11 +912,11 @@ namespace TELVOLIX.Layers.DataAccessLayers {
 //==============DM_TinhThanh
                 if (stateEntry.Entity is DM_TinhThanh)
                 {
-                    TELVOLIX.Layers.DataAccessLayers.DM_TinhThanh customer = (TELVOLIX.Layers.DataAccessLayers.DM_TinhThanh)stateEntry.Entity;                       
+                    TELVOLIX.Layers.DataAccessLayers.DM_TinhThanh province = (TELVOLIX.Layers.DataAccessLayers.DM_TinhThanh)stateEntry.Entity;                       
                     // Validate data
                     Validators.DM_TinhThanhValidator validator = new TELVOLIX.Layers.DataAccessLayers.Validators.DM_TinhThanhValidator();
 
-                    FluentValidation.Results.ValidationResult validationResult = validator.Validate(customer);
+                    FluentValidation.Results.ValidationResult validationResult = validator.Validate(province);
                     _validationSucceeded = validationResult.IsValid;
                     _failures = validationResult.Errors;
 
@@ -926,17 +926,17 @@ namespace TELVOLIX.Layers.DataAccessLayers {
 //==============DT_NhaCungCap
                 if (stateEntry.Entity is DT_NhaCungCap)
                 {
-                    TELVOLIX.Layers.DataAccessLayers.DT_NhaCungCap customer = (TELVOLIX.Layers.DataAccessLayers.DT_NhaCungCap)stateEntry.Entity;
+                    TELVOLIX.Layers.DataAccessLayers.DT_NhaCungCap supplier = (TELVOLIX.Layers.DataAccessLayers.DT_NhaCungCap)stateEntry.Entity;
                     // Same stamping rule as for customers: only Added records with both NgayTao
                     // and NguoiTao empty.
-                    if (!customer.NgayTao.HasValue && !customer.NguoiTao.HasValue && customer.EntityState == System.Data.Entity.EntityState.Added)
+                    if (!supplier.NgayTao.HasValue && !supplier.NguoiTao.HasValue && supplier.EntityState == System.Data.Entity.EntityState.Added)
                     {
-                        customer.NguoiTao = TELVOLIX.Layers.Common.UICommon.CurrentUserInfo.IDNhanVien;
-                        customer.NgayTao = System.DateTime.Now;
+                        supplier.NguoiTao = TELVOLIX.Layers.Common.UICommon.CurrentUserInfo.IDNhanVien;
+                        supplier.NgayTao = System.DateTime.Now;
                     }
                     // Validate data
                     Validators.DT_NhaCungCapValidator validator = new TELVOLIX.Layers.DataAccessLayers.Validators.DT_NhaCungCapValidator();
-                    FluentValidation.Results.ValidationResult validationResult = validator.Validate(customer);
+                    FluentValidation.Results.ValidationResult validationResult = validator.Validate(supplier);
                     _validationSucceeded = validationResult.IsValid;
                     _failures = validationResult.Errors;
                 }
@@ -944,17 +944,17 @@ namespace TELVOLIX.Layers.DataAccessLayers {
 //==============DT_SanPham
                 if (stateEntry.Entity is DT_SanPham)
                 {
-                    TELVOLIX.Layers.DataAccessLayers.DT_SanPham customer = (TELVOLIX.Layers.DataAccessLayers.DT_SanPham)stateEntry.Entity;
+                    TELVOLIX.Layers.DataAccessLayers.DT_SanPham product = (TELVOLIX.Layers.DataAccessLayers.DT_SanPham)stateEntry.Entity;
                     // Same stamping rule as for customers: only Added records with both NgayTao
                     // and NguoiTao empty.
-                    if (!customer.NgayTao.HasValue && !customer.NguoiTao.HasValue && customer.EntityState == System.Data.Entity.EntityState.Added)
+                    if (!product.NgayTao.HasValue && !product.NguoiTao.HasValue && product.EntityState == System.Data.Entity.EntityState.Added)
                     {
-                        customer.NguoiTao = TELVOLIX.Layers.Common.UICommon.CurrentUserInfo.IDNhanVien;
-                        customer.NgayTao = System.DateTime.Now;
+                        product.NguoiTao = TELVOLIX.Layers.Common.UICommon.CurrentUserInfo.IDNhanVien;
+                        product.NgayTao = System.DateTime.Now;
                     }
                     // Validate data
                     Validators.DT_SanPhamValidator validator = new TELVOLIX.Layers.DataAccessLayers.Validators.DT_SanPhamValidator();
-                    FluentValidation.Results.ValidationResult validationResult = validator.Validate(customer);
+                    FluentValidation.Results.ValidationResult validationResult = validator.Validate(product);
                     _validationSucceeded = validationResult.IsValid;
                     _failures = validationResult.Errors;
                 }

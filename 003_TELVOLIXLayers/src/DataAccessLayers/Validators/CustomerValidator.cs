@@ -17,8 +17,8 @@ namespace TELVOLIX.Layers.DataAccessLayers.Validators
         }
         private bool ExistedMaKH(string pMaKH)
         {
-            DT_KhachHang wNhaCungCap = Common.Cache.Context.DT_KhachHang.Where(s => s.MaKhachHang == pMaKH).FirstOrDefault();
-            if (wNhaCungCap == null)
+            DT_KhachHang khachHang = Common.Cache.Context.DT_KhachHang.Where(s => s.MaKhachHang == pMaKH).FirstOrDefault();
+            if (khachHang == null)
                 return false;
             return true;
         }

@@ -9,10 +9,10 @@ namespace TELVOLIX.Layers.DataAccessLayers.Validators
     {
         private bool isNumber(string str)
         {
-            long temp;
+            long number;
             // True only when the text parses as a 64-bit integer. Null, empty, decimals and
             // out-of-range values give false.
-            return long.TryParse(str, out temp);
+            return long.TryParse(str, out number);
         }
     }
 }

@@ -18,7 +18,7 @@ namespace TELVOLIX.Layers.Presentations.FormBase
         /// <summary>
         /// True when the user chose a file and confirmed the import.
         /// </summary>
-        public bool _data = false;
+        public bool _confirmed = false;
         private readonly DataGridView _dgv;
         private System.ComponentModel.IContainer components = null;
 
@@ -123,13 +123,13 @@ namespace TELVOLIX.Layers.Presentations.FormBase
                 MessageBox.Show("Vui lòng chọn tệp Excel cần nhập!", "Thông báo");
                 return;
             }
-            _data = true;
+            _confirmed = true;
             Close();
         }
 
         private void btnHuy_Click(object sender, EventArgs e)
         {
-            _data = false;
+            _confirmed = false;
             Close();
         }
 

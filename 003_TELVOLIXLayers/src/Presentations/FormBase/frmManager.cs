@@ -335,7 +335,7 @@ namespace TELVOLIX.Layers.Presentations.FormBase
                 _frmImportExcel.ShowDialog();
                 // This flag is read after the modal dialog closes. When it is false, nothing is
                 // added.
-                if (_frmImportExcel._data)
+                if (_frmImportExcel._confirmed)
                 {
                     List<T> lstImportEx = _frmImportExcel.GetData<T>();
                     foreach (T item in lstImportEx)
@@ -358,9 +358,9 @@ namespace TELVOLIX.Layers.Presentations.FormBase
         {
             try
             {
-                frmExportExcel _frmExpotrExcel = new frmExportExcel(sheetName,dgv);
-                _frmExpotrExcel.ShowDialog();
-                _frmExpotrExcel.Dispose();
+                frmExportExcel _frmExportExcel = new frmExportExcel(sheetName,dgv);
+                _frmExportExcel.ShowDialog();
+                _frmExportExcel.Dispose();
             }
             catch (Exception ex)
             {
@@ -371,9 +371,9 @@ namespace TELVOLIX.Layers.Presentations.FormBase
         {
             try
             {
-                frmExportExcel _frmExpotrExcel = new frmExportExcel(dgv);
-                _frmExpotrExcel.ShowDialog();
-                _frmExpotrExcel.Dispose();
+                frmExportExcel _frmExportExcel = new frmExportExcel(dgv);
+                _frmExportExcel.ShowDialog();
+                _frmExportExcel.Dispose();
             }
             catch (Exception ex)
             {
@@ -394,12 +394,12 @@ namespace TELVOLIX.Layers.Presentations.FormBase
             {
                 using (QuanLyBanHangEntities _context = new QuanLyBanHangEntities())
                 {
-                    ACL_PhanQuyenNhomNguoiDung _obj = _context.ACL_PhanQuyenNhomNguoiDung.Where(s => s.MaModule == this.ModuleNameString && s.IDNhomNguoiDung == pIDNhomNguoiDung).FirstOrDefault();
-                    if (_obj != null)
+                    ACL_PhanQuyenNhomNguoiDung phanQuyen = _context.ACL_PhanQuyenNhomNguoiDung.Where(s => s.MaModule == this.ModuleNameString && s.IDNhomNguoiDung == pIDNhomNguoiDung).FirstOrDefault();
+                    if (phanQuyen != null)
                     {
-                        tsbThem.Enabled = tsbImportExcel.Enabled = _obj.Them == true;
-                        tsbXoa.Enabled = _obj.Xoa == true;
-                        tsbSua.Enabled = _obj.Sua == true;
+                        tsbThem.Enabled = tsbImportExcel.Enabled = phanQuyen.Them == true;
+                        tsbXoa.Enabled = phanQuyen.Xoa == true;
+                        tsbSua.Enabled = phanQuyen.Sua == true;
                     }
                 }
             }
@@ -420,15 +420,15 @@ namespace TELVOLIX.Layers.Presentations.FormBase
                     return false;
                 using (QuanLyBanHangEntities _context = new QuanLyBanHangEntities())
                 {
-                    ACL_PhanQuyenNhomNguoiDung _obj = _context.ACL_PhanQuyenNhomNguoiDung.Where(s => s.MaModule == this.ModuleNameString && s.IDNhomNguoiDung == _groupUserID).FirstOrDefault();
-                    if (_obj != null)
+                    ACL_PhanQuyenNhomNguoiDung phanQuyen = _context.ACL_PhanQuyenNhomNguoiDung.Where(s => s.MaModule == this.ModuleNameString && s.IDNhomNguoiDung == _groupUserID).FirstOrDefault();
+                    if (phanQuyen != null)
                     {
-                        tsbThem.Enabled = tsbImportExcel.Enabled = _obj.Them == true;
-                        tsbXoa.Enabled = _obj.Xoa == true;
-                        tsbSua.Enabled = _obj.Sua == true;
+                        tsbThem.Enabled = tsbImportExcel.Enabled = phanQuyen.Them == true;
+                        tsbXoa.Enabled = phanQuyen.Xoa == true;
+                        tsbSua.Enabled = phanQuyen.Sua == true;
                     }
                     // The form may be opened only when the group has a row for it that allows viewing.
-                    return _obj != null && _obj.Xem == true;
+                    return phanQuyen != null && phanQuyen.Xem == true;
                 }
             }
             catch (Exception ex)

@@ -8,11 +8,11 @@ namespace TELVOLIX.Layers.BLL
 {
     public class DT_SanPhamBLL : BaseBLL
     {
-        public string GetNewMaSanPham(int IDKhachHang)
+        public string GetNewMaSanPham(int IDSanPham)
         {
             // Pads the id to at least three digits; longer ids are kept whole, so 7 gives
             // "0100007" and 1234 gives "01001234".
-            return "0100" + IDKhachHang.ToString().PadLeft(3, '0');
+            return "0100" + IDSanPham.ToString().PadLeft(3, '0');
         }        
         public void UpdateSanPham(IQueryable<DT_SanPham> data)
         {

@@ -405,7 +405,7 @@ namespace TELVOLIX.Layers.Presentations.FormBase
             }
             catch (Exception)
             {
-                UICommon.ShowMessegeInfo("MSG006");
+                UICommon.ShowMessegeInfo(Const.MSG_LOI_PHAN_QUYEN);
             }
         }
         public bool PermissionForUser()

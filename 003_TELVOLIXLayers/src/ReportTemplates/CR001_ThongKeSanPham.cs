@@ -62,7 +62,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[0];
+				return this.ReportDefinition.Sections[0];
 			}
 		}
 		
@@ -76,7 +76,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[1];
+				return this.ReportDefinition.Sections[1];
 			}
 		}
 		
@@ -89,7 +89,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 				// The groups are nested: GroupHeaderSection1 is at index 2 and GroupHeaderSection2
 				// at index 3. The footers close in reverse, so GroupFooterSection2 is at index 5
 				// and GroupFooterSection1 at index 6.
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[2];
+				return this.ReportDefinition.Sections[2];
 			}
 		}
 		
@@ -99,7 +99,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[3];
+				return this.ReportDefinition.Sections[3];
 			}
 		}
 		
@@ -109,7 +109,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[4];
+				return this.ReportDefinition.Sections[4];
 			}
 		}
 		
@@ -119,7 +119,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[5];
+				return this.ReportDefinition.Sections[5];
 			}
 		}
 		
@@ -129,7 +129,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[6];
+				return this.ReportDefinition.Sections[6];
 			}
 		}
 		
@@ -139,7 +139,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[7];
+				return this.ReportDefinition.Sections[7];
 			}
 		}
 		
@@ -149,7 +149,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[8];
+				return this.ReportDefinition.Sections[8];
 			}
 		}
 	}

@@ -63,9 +63,8 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				// The upcast to ReportDocument always succeeds. A position the layout lacks
-				// throws.
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[0];
+				// A position the layout lacks throws.
+				return this.ReportDefinition.Sections[0];
 			}
 		}
 		
@@ -75,7 +74,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[1];
+				return this.ReportDefinition.Sections[1];
 			}
 		}
 		
@@ -85,7 +84,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[2];
+				return this.ReportDefinition.Sections[2];
 			}
 		}
 		
@@ -95,7 +94,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[3];
+				return this.ReportDefinition.Sections[3];
 			}
 		}
 		
@@ -105,7 +104,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[4];
+				return this.ReportDefinition.Sections[4];
 			}
 		}
 		
@@ -115,7 +114,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[5];
+				return this.ReportDefinition.Sections[5];
 			}
 		}
 		
@@ -125,7 +124,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[6];
+				return this.ReportDefinition.Sections[6];
 			}
 		}
 	}

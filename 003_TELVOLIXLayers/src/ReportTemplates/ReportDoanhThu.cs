@@ -61,9 +61,8 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				// ReportClass is a ReportDocument, so this cast cannot fail. An index beyond the
-				// layout's sections throws.
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[0];
+				// An index beyond the layout's sections throws.
+				return this.ReportDefinition.Sections[0];
 			}
 		}
 		
@@ -73,7 +72,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[1];
+				return this.ReportDefinition.Sections[1];
 			}
 		}
 		
@@ -83,7 +82,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[2];
+				return this.ReportDefinition.Sections[2];
 			}
 		}
 		
@@ -93,7 +92,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[3];
+				return this.ReportDefinition.Sections[3];
 			}
 		}
 		
@@ -103,7 +102,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[4];
+				return this.ReportDefinition.Sections[4];
 			}
 		}
 		
@@ -113,7 +112,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[5];
+				return this.ReportDefinition.Sections[5];
 			}
 		}
 		
@@ -123,7 +122,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[6];
+				return this.ReportDefinition.Sections[6];
 			}
 		}
 	}

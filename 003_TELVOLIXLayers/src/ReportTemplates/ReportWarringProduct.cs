@@ -64,9 +64,8 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				// The cast is an upcast and always succeeds. An index past the layout's last
-				// section throws.
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[0];
+				// An index past the layout's last section throws.
+				return this.ReportDefinition.Sections[0];
 			}
 		}
 		
@@ -76,7 +75,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[1];
+				return this.ReportDefinition.Sections[1];
 			}
 		}
 		
@@ -86,7 +85,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[2];
+				return this.ReportDefinition.Sections[2];
 			}
 		}
 		
@@ -96,7 +95,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[3];
+				return this.ReportDefinition.Sections[3];
 			}
 		}
 		
@@ -106,7 +105,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[4];
+				return this.ReportDefinition.Sections[4];
 			}
 		}
 		
@@ -116,7 +115,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[5];
+				return this.ReportDefinition.Sections[5];
 			}
 		}
 		
@@ -126,7 +125,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		{
 			get
 			{
-				return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[6];
+				return this.ReportDefinition.Sections[6];
 			}
 		}
 	}

@@ -218,8 +218,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		public virtual string GetCustomizedCacheKey(RequestContext request)
 		{
 			// Always null, so no request-specific key is supplied.
-			string key = null;
-			return key;
+			return null;
 		}
 	}
 }

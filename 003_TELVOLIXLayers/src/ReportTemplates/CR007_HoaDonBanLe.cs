@@ -112,8 +112,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		public virtual string GetCustomizedCacheKey(RequestContext request)
 		{
 			// Null for every request, so no request-specific key is added.
-			string key = null;
-			return key;
+			return null;
 		}
 	}
 }

@@ -100,8 +100,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 
 		public virtual string GetCustomizedCacheKey(RequestContext request)
 		{
-			string key = null;
-			return key;
+			return null;
 		}
 	}
 }

@@ -194,8 +194,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		public virtual string GetCustomizedCacheKey(RequestContext request)
 		{
 			// Always null, so no request-specific part is added to the cache key.
-			string key = null;
-			return key;
+			return null;
 		}
 	}
 }

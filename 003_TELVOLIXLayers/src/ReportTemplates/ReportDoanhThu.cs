@@ -191,8 +191,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		public virtual string GetCustomizedCacheKey(RequestContext request)
 		{
 			// Always null, so nothing from the request adds to the cache key.
-			string key = null;
-			return key;
+			return null;
 		}
 	}
 }

@@ -194,8 +194,7 @@ namespace TELVOLIX.Layers.ReportTemplates
 		public virtual string GetCustomizedCacheKey(RequestContext request)
 		{
 			// Always null, so the request adds nothing to the cache key.
-			string key = null;
-			return key;
+			return null;
 		}
 	}
 }

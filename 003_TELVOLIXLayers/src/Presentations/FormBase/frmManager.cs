@@ -414,7 +414,7 @@ namespace TELVOLIX.Layers.Presentations.FormBase
             {
                 // When there is no current user, the field keeps the group from an earlier call.
                 if (UICommon.CurrentUserInfo != null)
-                    _groupUserID = UICommon.CurrentUserInfo.IDNhomNguoiDung != null ? UICommon.CurrentUserInfo.IDNhomNguoiDung : null;
+                    _groupUserID = UICommon.CurrentUserInfo.IDNhomNguoiDung;
                 // With no group, nothing is looked up and the buttons stay as they are.
                 if (!_groupUserID.HasValue)
                     return false;

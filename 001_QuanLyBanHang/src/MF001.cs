@@ -965,7 +965,7 @@ namespace QuanLyBanHang
                 // Which column picks a customer depends on position. AddTrackingColumn inserts its
                 // column first, so the ten designer columns take indexes 1–10 and the "Chọn" button
                 // column, appended before it, 11. Reordering any of them changes which column closes the form.
-                if (e.ColumnIndex == 11)
+                if (e.ColumnIndex == Const.INDEX_COLUMN_CHON_KHACH_HANG)
                 {
                     _idKhachHang = ((DT_KhachHang)this._bindingSource.Current).IDKhachHang;
 

@@ -231,7 +231,7 @@ namespace QuanLyBanHang
 
             // Retiring only sets the status to 4 on the tracked entity and removes no row. Nothing
             // is written until the next save.
-            dt.IDTrangThaiSanPham = 4;
+            dt.IDTrangThaiSanPham = (int)EnumTrangThaiSanPham.Huy;
         }
 
         public static int GetIDSanPham()
@@ -319,7 +319,7 @@ namespace QuanLyBanHang
             DialogResult dialogResult = openFileDialog.ShowDialog();
             if (dialogResult == DialogResult.OK)
             {
-                Image image = UICommon.AddImage(openFileDialog.FileName, 100000);
+                Image image = UICommon.AddImage(openFileDialog.FileName, Const.MAX_IMAGE);
 
                 if (image != null)
                 {

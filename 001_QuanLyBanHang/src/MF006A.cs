@@ -673,7 +673,7 @@ namespace QuanLyBanHang
         private void dgvSanPham_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // Index 9 is the "Hủy chọn" button column, so it must stay the tenth column.
-            if (e.ColumnIndex == 9)
+            if (e.ColumnIndex == Const.INDEX_COLUMN_CHON_GIAM_SO_LUONG_SAN_PHAM)
             {
                 GiamSoLuongSanPham();
             }

@@ -225,7 +225,7 @@ namespace QuanLyBanHang
             // Refused when no row is current or the product still has stock above zero.
             if (dt == null || dt.SoLuongTonKho > 0)
             {
-                UICommon.ShowMessegeInfo("MSG008");
+                UICommon.ShowMessegeInfo(Const.MSG_KHONG_XOA_VI_SLUONG_LON_HON_KHONG);
                 return;
             }
 
@@ -308,7 +308,7 @@ namespace QuanLyBanHang
         {
             if (_current == null)
             {
-                UICommon.ShowMessegeInfo("MSG011");
+                UICommon.ShowMessegeInfo(Const.MSG_CHUA_CHON_SAN_PHAM);
                 return;
             }
 

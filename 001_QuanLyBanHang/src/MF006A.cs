@@ -116,7 +116,7 @@ namespace QuanLyBanHang
             }
             if (_lstCTHD.Values.Count == 0)
             {
-                UICommon.ShowMessegeInfo("MSG011");
+                UICommon.ShowMessegeInfo(Const.MSG_CHUA_CHON_SAN_PHAM);
                 return -1;
             }
             #region Validate
@@ -230,7 +230,7 @@ namespace QuanLyBanHang
         {
             if (iipSL.MaxValue == 0)
             {
-                UICommon.ShowMessegeInfo("MSG009");
+                UICommon.ShowMessegeInfo(Const.MSG_SAN_PHAM_DANG_CHON_DA_HET_HANG);
                 return;
             }
             try
@@ -622,7 +622,7 @@ namespace QuanLyBanHang
             }
             if (cboMaSanPham.SelectedValue == null)
             {
-                UICommon.ShowMessegeInfo("MSG011");
+                UICommon.ShowMessegeInfo(Const.MSG_CHUA_CHON_SAN_PHAM);
                 return;
             }
             if (iipSL.Value == 0)
@@ -633,7 +633,7 @@ namespace QuanLyBanHang
             // txtSLToiDa already reflects quantities taken by lines added on this screen.
             if (int.Parse(txtSLToiDa.Text) == 0)
             {
-                UICommon.ShowMessegeInfo("MSG009");
+                UICommon.ShowMessegeInfo(Const.MSG_SAN_PHAM_DANG_CHON_DA_HET_HANG);
                 return;
             }
             if (int.Parse(txtSLToiDa.Text) < iipSL.Value)

@@ -46,7 +46,7 @@ namespace QuanLyBanHang
         {
             if (string.IsNullOrWhiteSpace(txtFileSaoLuu.Text))
             {
-                UICommon.ShowMessegeInfo("MSG001");
+                UICommon.ShowMessegeInfo(Const.MSG_IS_NOT_NULL);
                 return;
             }
             // Custom format (-F c), the one pg_restore reads.
@@ -61,7 +61,7 @@ namespace QuanLyBanHang
         {
             if (string.IsNullOrWhiteSpace(txtFilePhucHoi.Text))
             {
-                UICommon.ShowMessegeInfo("MSG001");
+                UICommon.ShowMessegeInfo(Const.MSG_IS_NOT_NULL);
                 return;
             }
             if (MessageBox.Show("Dữ liệu hiện tại sẽ bị thay thế bởi dữ liệu trong tệp sao lưu. Tiếp tục?", "Xác nhận",

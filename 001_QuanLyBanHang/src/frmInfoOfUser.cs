@@ -48,7 +48,7 @@ namespace QuanLyBanHang
             // The old password is checked the way the login checks it.
             if (!UICommon.Decoding(txtMatKhauCu.Text.Trim(), (User.MatKhau ?? string.Empty).Trim()))
             {
-                UICommon.ShowMessegeInfo("MSG004");
+                UICommon.ShowMessegeInfo(Const.MSG_PASSWORD_KHONG_DUNG);
                 txtMatKhauCu.Focus();
                 return;
             }

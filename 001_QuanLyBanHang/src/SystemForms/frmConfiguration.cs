@@ -43,7 +43,7 @@ namespace QuanLyBanHang.SystemForms
             if (string.IsNullOrWhiteSpace(txtServer.Text) || string.IsNullOrWhiteSpace(txtDatabase.Text)
                 || string.IsNullOrWhiteSpace(txtUserName.Text) || !int.TryParse(txtPort.Text, out port))
             {
-                UICommon.ShowMessegeInfo("MSG001");
+                UICommon.ShowMessegeInfo(Const.MSG_IS_NOT_NULL);
                 return;
             }
             try

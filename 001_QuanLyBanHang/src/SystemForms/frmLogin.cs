@@ -183,20 +183,20 @@ namespace QuanLyBanHang.SystemForms
                     }
                     else
                     {
-                        UICommon.ShowMessegeInfo("MSG004");
+                        UICommon.ShowMessegeInfo(Const.MSG_PASSWORD_KHONG_DUNG);
                         lblReminder.Text = "Gợi ý mật khẩu: " + q.GoiYMatKhau;
                         return;
                     }
                 }
                 else
                 {
-                    UICommon.ShowMessegeInfo("MSG005");
+                    UICommon.ShowMessegeInfo(Const.MSG_LOGIN_FAILE_CHECK_USER);
                     return;
                 }
             }
             catch(Exception)
             {
-                UICommon.ShowMessegeInfo("MSG005");
+                UICommon.ShowMessegeInfo(Const.MSG_LOGIN_FAILE_CHECK_USER);
                 return;
             }
         }

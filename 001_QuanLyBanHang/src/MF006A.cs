@@ -128,7 +128,7 @@ namespace QuanLyBanHang
             {
                 if (rdoBanSi.Checked)
                 {
-                    MessageBox.Show("Số tiền khách hàng phải trải là " + _ThanhTien.ToString("N0") + ". Số tiền thanh toán trước tối thiểu là " + (_ThanhTien * (decimal)0.7).ToString("N0"));
+                    MessageBox.Show("Số tiền khách hàng phải trải là " + _ThanhTien.ToString(Const.DINH_DANG_HIEN_THI_TIEN) + ". Số tiền thanh toán trước tối thiểu là " + (_ThanhTien * (decimal)0.7).ToString(Const.DINH_DANG_HIEN_THI_TIEN));
                     txtTienKhachTra.Focus();
                     return -1;
                 }
@@ -140,7 +140,7 @@ namespace QuanLyBanHang
             {
                 if (rdoBanLe.Checked)
                 {
-                   MessageBox.Show("Khách hàng phải trả "+_ThanhTien.ToString("N0")+". Số tiền nhập vào còn thiếu "+(_ThanhTien - _tienKhachTra).ToString("N0"));
+                   MessageBox.Show("Khách hàng phải trả "+_ThanhTien.ToString(Const.DINH_DANG_HIEN_THI_TIEN)+". Số tiền nhập vào còn thiếu "+(_ThanhTien - _tienKhachTra).ToString(Const.DINH_DANG_HIEN_THI_TIEN));
                     txtTienKhachTra.Focus();
                     return -1;
                 }
@@ -174,8 +174,8 @@ namespace QuanLyBanHang
                     
                     tsbThem.Enabled = true;
                     // For example, 1,000,000 due and 800,000 paid gives 200,000 owed and 0 change.
-                    txtConNo.Text = (_tienKhachTra >=_ThanhTien) ? "0": (_ThanhTien - _tienKhachTra).ToString("N0");
-                    txtTienTraLaiKhach.Text = (_tienKhachTra <_ThanhTien) ? "0" : (_tienKhachTra - _ThanhTien).ToString("N0"); 
+                    txtConNo.Text = (_tienKhachTra >=_ThanhTien) ? "0": (_ThanhTien - _tienKhachTra).ToString(Const.DINH_DANG_HIEN_THI_TIEN);
+                    txtTienTraLaiKhach.Text = (_tienKhachTra <_ThanhTien) ? "0" : (_tienKhachTra - _ThanhTien).ToString(Const.DINH_DANG_HIEN_THI_TIEN); 
                     base.UpdateData();
                     // Sinh phiếu báo hàng
                     if (_idLoaiHoaDon == 2)
@@ -356,13 +356,13 @@ namespace QuanLyBanHang
             // The amount due is the lines' amounts (each less its product discount) less the invoice discount.
             _ThanhTien -= giamGiaHoaDon;
 
-            txtTongTien.Text = _TongTien.ToString("N0");
-            txtGiamGia.Text = (_GiamGia + giamGiaHoaDon).ToString("N0");
-            txtThanhTien.Text = _ThanhTien.ToString("N0");
+            txtTongTien.Text = _TongTien.ToString(Const.DINH_DANG_HIEN_THI_TIEN);
+            txtGiamGia.Text = (_GiamGia + giamGiaHoaDon).ToString(Const.DINH_DANG_HIEN_THI_TIEN);
+            txtThanhTien.Text = _ThanhTien.ToString(Const.DINH_DANG_HIEN_THI_TIEN);
             // Retail pays in full, so the paid box is prefilled with the amount due.
             if (rdoBanLe.Checked)
             {
-                txtTienKhachTra.Text = _ThanhTien.ToString("N0");
+                txtTienKhachTra.Text = _ThanhTien.ToString(Const.DINH_DANG_HIEN_THI_TIEN);
             }
         }
 
@@ -717,8 +717,8 @@ namespace QuanLyBanHang
                 // saving.
                 if (decimal.TryParse(txtTienKhachTra.Text, out _tienKhachTra))
                 {
-                    txtConNo.Text = (_tienKhachTra >= _ThanhTien) ? "0" : (_ThanhTien - _tienKhachTra).ToString("N0");
-                    txtTienTraLaiKhach.Text = (_tienKhachTra < _ThanhTien) ? "0" : (_tienKhachTra - _ThanhTien).ToString("N0");
+                    txtConNo.Text = (_tienKhachTra >= _ThanhTien) ? "0" : (_ThanhTien - _tienKhachTra).ToString(Const.DINH_DANG_HIEN_THI_TIEN);
+                    txtTienTraLaiKhach.Text = (_tienKhachTra < _ThanhTien) ? "0" : (_tienKhachTra - _ThanhTien).ToString(Const.DINH_DANG_HIEN_THI_TIEN);
                 }
                 else
                 {

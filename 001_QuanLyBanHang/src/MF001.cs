@@ -882,7 +882,7 @@ namespace QuanLyBanHang
             // ToList runs the query only to count matches. The grid is then bound to the query
             // itself, which runs it again.
             List<DT_KhachHang> listKhachHang = list.ToList();
-            UICommon.ShowDataNotFound(dgvKhachHang, lblTimKiem, listKhachHang.Count == 0 ? true : false);
+            UICommon.ShowDataNotFound(dgvKhachHang, lblTimKiem, listKhachHang.Count == 0);
 
 
 

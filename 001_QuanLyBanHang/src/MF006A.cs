@@ -274,7 +274,7 @@ namespace QuanLyBanHang
                 // GiamSoLuongSanPham and CancelAddinng give it back.
                 txtSLToiDa.Text = _currentProduct.SoLuongTonKho.ToString();
                 // The quantity goes back to MinValue, which the designer sets to 1.
-                iipSL.Value = (int)iipSL.MinValue;
+                iipSL.Value = iipSL.MinValue;
                 ShowOrderDetails();
 
             }
@@ -578,8 +578,8 @@ namespace QuanLyBanHang
                     {
                         DT_ChiTietHoaDon tmpCTHD = new DT_ChiTietHoaDon();
                         // Each line is saved on its own inside the open transaction.
-                        tmpCTHD.IDHoaDon = (int?)idHoaDon;
-                        tmpCTHD.IDSanPhan = (int?)cthdtmp.IDSanhPam;
+                        tmpCTHD.IDHoaDon = idHoaDon;
+                        tmpCTHD.IDSanPhan = cthdtmp.IDSanhPam;
                         tmpCTHD.SoLuong = cthdtmp.SoLuong;
                         tmpCTHD.GiaSanPham = cthdtmp.GiaBan;
                         tmpCTHD.GiamGia = cthdtmp.GiamGia;

@@ -226,7 +226,7 @@ namespace QuanLyBanHang
                 item.GiaNhap = sanPham.GiaNhap ?? 0;
                 _lstCTDH.Add(item.IDSanPham, item);
             }
-            iipSoLuong.Value = (int)iipSoLuong.MinValue;
+            iipSoLuong.Value = iipSoLuong.MinValue;
             ShowOrderDetails();
         }
 

@@ -67,7 +67,7 @@ namespace QuanLyBanHang
             // The end is tomorrow's midnight rather than today's, so invoices stamped later today
             // still fall before it. If today is the 15th, the default range runs from the 8th
             // 00:00 to the 16th 00:00.
-            txtDenNgay.Value = DateTime.Today.AddDays(1); ;
+            txtDenNgay.Value = DateTime.Today.AddDays(1);
             base.LoadData();
         }
         //hàm tìm kiếm

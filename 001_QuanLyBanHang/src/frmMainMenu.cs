@@ -175,7 +175,7 @@ namespace QuanLyBanHang
 
         private void btnChucVu_Click(object sender, EventArgs e)
         {
-            ShowDialogHasPermission((new CF001()));
+            ShowDialogHasPermission(new CF001());
         }
 
         private void btnThongTinChuongTrinh_Click(object sender, EventArgs e)

@@ -316,8 +316,7 @@ namespace QuanLyBanHang
             openFileDialog.Title = "Vui lòng chọn file hình ảnh";
             openFileDialog.Multiselect = false;
 
-            DialogResult dialogResult = openFileDialog.ShowDialog();
-            if (dialogResult == DialogResult.OK)
+            if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
                 Image image = UICommon.AddImage(openFileDialog.FileName, Const.MAX_IMAGE);
 

@@ -369,11 +369,9 @@ namespace QuanLyBanHang
         // Lấy giảm giá hóa đơn
         private KM_GiamGiaHoaDon GetGiamGiaHoaDon(decimal pTongTien)
         {
-            KM_GiamGiaHoaDon result;
-
             // A promotion counts only if today falls within NgayBatDau..NgayKetThuc inclusive and
             // its GiaTriToiThieu does not exceed the total. The result is null when none matches.
-            result = Cache.Context.KM_ChuongTrinhKhuyenMai.Join(Cache.Context.KM_GiamGiaHoaDon,
+            return Cache.Context.KM_ChuongTrinhKhuyenMai.Join(Cache.Context.KM_GiamGiaHoaDon,
                                                                         km => km.IDChuongTrinhKM,
                                                                         gg => gg.IDChuongTrinhKM,
                                                                         (km, gg) => new { km, gg })
@@ -381,8 +379,6 @@ namespace QuanLyBanHang
                                                                 h.km.NgayKetThuc >= DateTime.Today &&
                                                                 h.gg.GiaTriToiThieu <= pTongTien)
                                                          .Select(h => h.gg).FirstOrDefault();
-
-            return result;
         }
 
         // Show thông tin sản phẩm đang chọn

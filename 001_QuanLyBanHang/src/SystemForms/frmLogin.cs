@@ -214,8 +214,7 @@ namespace QuanLyBanHang.SystemForms
         {
             try
             {
-                string StartupPath = Application.StartupPath;
-                string path = StartupPath + "\\HuongDanSuDung\\HuongDanSuDungQLBH.pdf";
+                string path = Application.StartupPath + "\\HuongDanSuDung\\HuongDanSuDungQLBH.pdf";
                 System.Diagnostics.Process.Start(path);
             }
             catch

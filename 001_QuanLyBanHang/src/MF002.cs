@@ -77,8 +77,8 @@ namespace QuanLyBanHang
             // the list is reloaded from the context and -1 is returned.
             if (base.UpdateData() > 0)
             {
-                var _ds = _bindingSource.DataSource as IQueryable<TELVOLIX.Layers.DataAccessLayers.DT_NhaCungCap>;
-                _business.UpdateNhaCungCap(_ds);
+                var list = _bindingSource.DataSource as IQueryable<TELVOLIX.Layers.DataAccessLayers.DT_NhaCungCap>;
+                _business.UpdateNhaCungCap(list);
                 return base.UpdateData();
             }
             else
@@ -90,7 +90,7 @@ namespace QuanLyBanHang
         protected override void Search()
         {
             string tuKhoa = tscbxTimKiem.Text;
-            var timKeys = from e in Cache.Context.DT_NhaCungCap
+            var query = from e in Cache.Context.DT_NhaCungCap
                           where e.TenNhaCungCap.Contains(tuKhoa) ||
                           e.MaNhaCungCap.Contains(tuKhoa) ||
                           e.NguoiDaiDien.Contains(tuKhoa) ||
@@ -99,10 +99,10 @@ namespace QuanLyBanHang
                           e.SoDienThoai.Contains(tuKhoa) ||
                           e.Fax.Contains(tuKhoa)
                           select e;
-            List<DT_NhaCungCap> query = timKeys.ToList();
-            UICommon.ShowDataNotFound(dgvNhaCungCap, lblTimKiem, query.Count == 0);
+            List<DT_NhaCungCap> list = query.ToList();
+            UICommon.ShowDataNotFound(dgvNhaCungCap, lblTimKiem, list.Count == 0);
             // The list above only feeds the empty check; the grid is bound to the query itself.
-            _bindingSource.DataSource = timKeys;
+            _bindingSource.DataSource = query;
             dgvNhaCungCap.DataSource = _bindingSource;
         }
         private void InitializeForm()

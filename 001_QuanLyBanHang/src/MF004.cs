@@ -205,9 +205,9 @@ namespace QuanLyBanHang
 
             // Runs the query once just to count the matches. The binding source then gets the
             // query itself, which runs again when bound.
-            List<DT_SanPham> list1 = iquery.ToList();
+            List<DT_SanPham> list = iquery.ToList();
 
-            UICommon.ShowDataNotFound(dgvSanPham, this.lblTimKiem, list1.Count == 0);
+            UICommon.ShowDataNotFound(dgvSanPham, this.lblTimKiem, list.Count == 0);
 
             _bindingSource.DataSource = iquery;
             dgvSanPham.DataSource = _bindingSource;
@@ -221,9 +221,9 @@ namespace QuanLyBanHang
 
         protected override void Delete()
         {
-            DT_SanPham dt = _bindingSource.Current as DT_SanPham;
+            DT_SanPham sanPham = _bindingSource.Current as DT_SanPham;
             // Refused when no row is current or the product still has stock above zero.
-            if (dt == null || dt.SoLuongTonKho > 0)
+            if (sanPham == null || sanPham.SoLuongTonKho > 0)
             {
                 UICommon.ShowMessegeInfo(Const.MSG_KHONG_XOA_VI_SLUONG_LON_HON_KHONG);
                 return;
@@ -231,7 +231,7 @@ namespace QuanLyBanHang
 
             // Retiring only sets the status to 4 on the tracked entity and removes no row. Nothing
             // is written until the next save.
-            dt.IDTrangThaiSanPham = (int)EnumTrangThaiSanPham.Huy;
+            sanPham.IDTrangThaiSanPham = (int)EnumTrangThaiSanPham.Huy;
         }
 
         public static int GetIDSanPham()

@@ -187,9 +187,9 @@ namespace QuanLyBanHang
                     // Sinh phiếu /xuất
                     if (_idLoaiHoaDon == 1)
                     {
-                        RF008 f1 = new RF008();
-                        f1.IDHoaDon = idHoaDon;
-                        f1.ShowDialog();
+                        RF008 f = new RF008();
+                        f.IDHoaDon = idHoaDon;
+                        f.ShowDialog();
                     }
                     Cache.Context.Connection.Close();
                     return 1;
@@ -401,11 +401,11 @@ namespace QuanLyBanHang
                 int i = 1;
                 foreach (clsChiTietHoaDonTmp cthdtmp in _lstCTHD.Values)
                 {
-                    clsChiTietHoaDonTmp2 AA = new clsChiTietHoaDonTmp2(cthdtmp);
+                    clsChiTietHoaDonTmp2 row = new clsChiTietHoaDonTmp2(cthdtmp);
                     // STT is renumbered 1..n on every redraw, so gaps left by removed lines
                     // disappear.
-                    AA.STT = i;
-                    _lst.Add(AA);
+                    row.STT = i;
+                    _lst.Add(row);
                     i++;
                 }
                 dgvSanPham.DataSource = null;

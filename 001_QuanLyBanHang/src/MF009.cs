@@ -36,20 +36,20 @@ namespace QuanLyBanHang
             // keo da lieu ra de  in
             if (_bindingSource.Current != null)
             {
-                View_ThongKeDoanhThu _view = _bindingSource.Current as View_ThongKeDoanhThu;
-                if (_view != null)
+                View_ThongKeDoanhThu view = _bindingSource.Current as View_ThongKeDoanhThu;
+                if (view != null)
                 {
                     // Type 2 prints with RF007 and type 1 with RF008. A null or any other type
                     // prints nothing and shows no message.
-                    if (_view.IDLoaiHoaDon != null && _view.IDLoaiHoaDon == 2)
+                    if (view.IDLoaiHoaDon != null && view.IDLoaiHoaDon == 2)
                     {
-                        RF007 _report = new RF007() { IDHoaDon = _view.IDHoaDon };
-                        _report.ShowDialog();
+                        RF007 report = new RF007() { IDHoaDon = view.IDHoaDon };
+                        report.ShowDialog();
                     }
-                    else if (_view.IDLoaiHoaDon != null && _view.IDLoaiHoaDon == 1)
+                    else if (view.IDLoaiHoaDon != null && view.IDLoaiHoaDon == 1)
                     {
-                        RF008 _report = new RF008() { IDHoaDon = _view.IDHoaDon };
-                        _report.ShowDialog();
+                        RF008 report = new RF008() { IDHoaDon = view.IDHoaDon };
+                        report.ShowDialog();
                     }
                 }
             }

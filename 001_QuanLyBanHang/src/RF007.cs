@@ -46,7 +46,7 @@ namespace QuanLyBanHang
                 CR007_HoaDonBanLe objRpt = new CR007_HoaDonBanLe();
 
                 // One row per invoice line, with the retail price and amount of each line.
-                var tp = Cache.Context.View_HoaDon_CTHD.Where(s => s.IDHoaDon == IDHoaDon)
+                var query = Cache.Context.View_HoaDon_CTHD.Where(s => s.IDHoaDon == IDHoaDon)
                     .Select(s => new
                     {
                         s.MaHoaDon,
@@ -71,7 +71,7 @@ namespace QuanLyBanHang
 
                     });
 
-                objRpt.SetDataSource(tp);
+                objRpt.SetDataSource(query);
 
                 this.crystalReportViewer.ReportSource = objRpt;
 

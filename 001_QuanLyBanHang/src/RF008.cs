@@ -48,7 +48,7 @@ namespace QuanLyBanHang
                 // Yields one row per invoice line, repeating the invoice, seller and buyer fields
                 // on each. An unmatched id gives no rows rather than an error. The query runs only
                 // when enumerated, so database errors still surface inside this try.
-                var tp = Cache.Context.View_HoaDon_CTHD.Where(s => s.IDHoaDon == IDHoaDon)
+                var query = Cache.Context.View_HoaDon_CTHD.Where(s => s.IDHoaDon == IDHoaDon)
                     .Select(s => new
                     {
                         s.MaHoaDon,
@@ -73,7 +73,7 @@ namespace QuanLyBanHang
 
                     });
 
-                objRpt.SetDataSource(tp);
+                objRpt.SetDataSource(query);
 
                 this.crystalReportViewer.ReportSource = objRpt;
 

@@ -169,11 +169,11 @@ namespace QuanLyBanHang
 					int idNhom;
 					if (Int32.TryParse(cbxNhomNguoiDung.SelectedValue.ToString(), out idNhom))
 					{
-						var dt = from s in TELVOLIX.Layers.Common.Cache.Context.ACL_PhanQuyenNhomNguoiDung
+						var query = from s in TELVOLIX.Layers.Common.Cache.Context.ACL_PhanQuyenNhomNguoiDung
 						         where s.IDNhomNguoiDung == idNhom
 						         select s;
 						// Replaces the full list from LoadData with only this group's rows.
-						this._bindingSource.DataSource = dt;
+						this._bindingSource.DataSource = query;
 						dgvPhanQuyen.DataSource = _bindingSource;
 					}
 				}

@@ -165,26 +165,26 @@ namespace QuanLyBanHang.SystemForms
 
             try
             {
-                var q = (from tk1 in Cache.Context.ACL_TaiKhoan
-                         join nv in Cache.Context.DT_NhanVien on tk1.IDNhanVien equals nv.IDNhanVien
-                         where (tk1.TenDangNhap.ToUpper() == txtUserName.Text.ToUpper() && nv.IDTrangThaiNhanVien == (int)TrangThaiNhanVien.DangCongTac)
-                         select tk1
+                var taiKhoan = (from tk in Cache.Context.ACL_TaiKhoan
+                         join nv in Cache.Context.DT_NhanVien on tk.IDNhanVien equals nv.IDNhanVien
+                         where (tk.TenDangNhap.ToUpper() == txtUserName.Text.ToUpper() && nv.IDTrangThaiNhanVien == (int)TrangThaiNhanVien.DangCongTac)
+                         select tk
                              ).FirstOrDefault();
 
-                if (q != null)
+                if (taiKhoan != null)
                 {
-                    if (UICommon.Decoding(txtPassword.Text.Trim(), q.MatKhau.Trim()))
+                    if (UICommon.Decoding(txtPassword.Text.Trim(), taiKhoan.MatKhau.Trim()))
                     {
-                        q.DangNhapCuoi = UICommon.GetDateTime();
+                        taiKhoan.DangNhapCuoi = UICommon.GetDateTime();
                         Cache.Context.SaveChanges();
-                        UICommon.CurrentUserInfo = q;
+                        UICommon.CurrentUserInfo = taiKhoan;
                         this.Close();
                         return;
                     }
                     else
                     {
                         UICommon.ShowMessegeInfo(Const.MSG_PASSWORD_KHONG_DUNG);
-                        lblReminder.Text = "Gợi ý mật khẩu: " + q.GoiYMatKhau;
+                        lblReminder.Text = "Gợi ý mật khẩu: " + taiKhoan.GoiYMatKhau;
                         return;
                     }
                 }

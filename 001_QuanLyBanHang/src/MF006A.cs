@@ -25,14 +25,14 @@ namespace QuanLyBanHang
         public MF006A()
         {
             InitializeComponent();
-            _hoaDon = new DT_HoaDonBLL();
+            _business = new DT_HoaDonBLL();
         }
 
         #endregion
 
         #region Load Data & Add New Handling
 
-        private DT_HoaDonBLL _hoaDon;
+        private DT_HoaDonBLL _business;
         private int _index;
         private DT_SanPham _currentProduct;
         private decimal _TongTien;
@@ -236,18 +236,18 @@ namespace QuanLyBanHang
             try
             {
                 clsChiTietHoaDonTmp cthdtmp = new clsChiTietHoaDonTmp();
-                cthdtmp.IDSanhPam = _currentProduct.IDSanPham;
+                cthdtmp.IDSanPham = _currentProduct.IDSanPham;
                 cthdtmp.MaSanPham = _currentProduct.MaSanPham;
                 cthdtmp.TenSanPham = _currentProduct.TenSanPham;
                 cthdtmp.SoLuong = iipSL.Value;
-                cthdtmp.DonViTinh = _hoaDon.GetDonViTinh(_currentProduct.IDDonViTinh);
+                cthdtmp.DonViTinh = _business.GetDonViTinh(_currentProduct.IDDonViTinh);
                 // The unit price depends on the sale type. It is read from the hidden txtGiaSi and
                 // txtGiaLe boxes, which SanPhamInfo fills.
                 cthdtmp.GiaBan = (rdoBanSi.Checked) ? decimal.Parse(txtGiaSi.Text) : decimal.Parse(txtGiaLe.Text);
                 // For example, a price of 20,000 and a quantity of 3 give a TongTien of 60,000. A
                 // GiamGia of 5,000 from the product promotion then gives a ThanhTien of 55,000.
                 cthdtmp.TongTien = cthdtmp.GiaBan * cthdtmp.SoLuong;
-                cthdtmp.GiamGia = _hoaDon.GetGiamGiaSanPham(_currentProduct.IDSanPham);
+                cthdtmp.GiamGia = _business.GetGiamGiaSanPham(_currentProduct.IDSanPham);
                 cthdtmp.ThanhTien = cthdtmp.TongTien - cthdtmp.GiamGia;
 
                 // Lines are keyed by MaSanPham. Adding the same product again sums quantity and
@@ -310,7 +310,7 @@ namespace QuanLyBanHang
 
                 // The product is reloaded by code so the returned quantity is added to its stock.
                 // The display is refreshed only if that product is the one currently selected.
-                _currentProduct = _hoaDon.GetSanPham(maSanPham);
+                _currentProduct = _business.GetSanPham(maSanPham);
                 _currentProduct.SoLuongTonKho += soLuongGiam;
                 if (_currentProduct.IDSanPham == (int?)cboMaSanPham.SelectedValue)
                 {
@@ -439,7 +439,7 @@ namespace QuanLyBanHang
                 // With no selection the parse throws and the catch leaves the fields unchanged.
                 int idSanPham = int.Parse(cboMaSanPham.SelectedValue.ToString());
 
-                _currentProduct = _hoaDon.GetSanPham(idSanPham);
+                _currentProduct = _business.GetSanPham(idSanPham);
 
                 SanPhamInfo(_currentProduct);
             }
@@ -454,7 +454,7 @@ namespace QuanLyBanHang
         {
             try
             {
-                txtTenKhachHang.Text = _hoaDon.GetTenKhachHangByIDKhachHang((int)cboMaKhachHang.SelectedValue);
+                txtTenKhachHang.Text = _business.GetTenKhachHangByIDKhachHang((int)cboMaKhachHang.SelectedValue);
             }
             catch
             {
@@ -501,7 +501,7 @@ namespace QuanLyBanHang
             // how many to remove, and 0 means nothing is removed.
             string maSanPham = dgvSanPham.CurrentRow.Cells["colMaSanPham"].Value.ToString();
             int soLuong = int.Parse(dgvSanPham.CurrentRow.Cells["colSL"].Value.ToString());
-            _currentProduct = _hoaDon.GetSanPham(maSanPham);
+            _currentProduct = _business.GetSanPham(maSanPham);
             MF006E f = new MF006E(_currentProduct, soLuong);
             f.ShowDialog();
 
@@ -551,7 +551,7 @@ namespace QuanLyBanHang
                 // SaveChanges. No SaveChanges follows here. The change is written by the per-line
                 // SaveChanges in AddChiTietHoaDon, and UpdateData rejects an empty list, so at
                 // least one such call runs.
-                hd.MaHoaDon = _hoaDon.GetMaHoaDon(idHoaDon);
+                hd.MaHoaDon = _business.GetMaHoaDon(idHoaDon);
 
                 return idHoaDon;
             }
@@ -575,7 +575,7 @@ namespace QuanLyBanHang
                         DT_ChiTietHoaDon tmpCTHD = new DT_ChiTietHoaDon();
                         // Each line is saved on its own inside the open transaction.
                         tmpCTHD.IDHoaDon = idHoaDon;
-                        tmpCTHD.IDSanPhan = cthdtmp.IDSanhPam;
+                        tmpCTHD.IDSanPhan = cthdtmp.IDSanPham;
                         tmpCTHD.SoLuong = cthdtmp.SoLuong;
                         tmpCTHD.GiaSanPham = cthdtmp.GiaBan;
                         tmpCTHD.GiamGia = cthdtmp.GiamGia;

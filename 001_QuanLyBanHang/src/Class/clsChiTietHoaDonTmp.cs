@@ -5,7 +5,7 @@ namespace QuanLyBanHang.Class
     /// </summary>
     public class clsChiTietHoaDonTmp
     {
-        public int IDSanhPam { get; set; }
+        public int IDSanPham { get; set; }
         public string MaSanPham { get; set; }
         public string TenSanPham { get; set; }
         public string DonViTinh { get; set; }
